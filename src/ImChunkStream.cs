@@ -1,0 +1,10 @@
+namespace Moon.DearImgui {
+
+	public partial struct ImChunkStream<T> where T : struct {
+		/// <summary>
+		/// The whole stream is held in this single ImVector; no other state is kept.
+		/// </summary>
+		public ImVector<T> Buf;
+	}
+
+}

@@ -1,0 +1,101 @@
+namespace Moon.DearImgui;
+
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Multi-selection set kept in a key-value store. The layout must match the native struct.
+/// </summary>
+[StructLayout(LayoutKind.Explicit)]
+[Il2CppDummyDll.TokenAttribute(Token = "0x20000B2")]
+public struct ImGuiSelectionBasicStorage
+{
+    [Il2CppDummyDll.TokenAttribute(Token = "0x4000759")]
+    [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x0")]
+    public int Size;
+
+    [Il2CppDummyDll.TokenAttribute(Token = "0x400075A")]
+    [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x4")]
+    public bool PreserveOrder;
+
+    /// <summary>
+    /// The pointer slot starts at 0x8, after the int at 0x0 and the bool at 0x4, so bytes 0x5–0x7
+    /// are padding.
+    /// </summary>
+    [Il2CppDummyDll.TokenAttribute(Token = "0x400075B")]
+    [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x8")]
+    public unsafe void* UserData;
+
+    /// <summary>
+    /// Held as a raw native-sized address, not a managed delegate, so that the layout stays
+    /// identical on both sides.
+    /// </summary>
+    [Il2CppDummyDll.TokenAttribute(Token = "0x400075C")]
+    [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x10")]
+    public nint AdapterIndexToStorageId;
+
+    [Il2CppDummyDll.TokenAttribute(Token = "0x400075D")]
+    [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x18")]
+    public int _SelectionOrder;
+
+    [Il2CppDummyDll.TokenAttribute(Token = "0x400075E")]
+    [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x20")]
+    public ImGuiStorage _Storage;
+
+    /// <summary>
+    /// Applies the selection changes reported in ms_io to this storage. ms_io is a native pointer
+    /// and is passed as is.
+    /// </summary>
+    [Il2CppDummyDll.TokenAttribute(Token = "0x60005E2")]
+    [Il2CppDummyDll.AddressAttribute(RVA = "0xA0FAF0", Offset = "0xA0E8F0", VA = "0x180A0FAF0")]
+    public unsafe void ApplyRequests(ImGuiMultiSelectIO* ms_io)
+    {
+    }
+
+    [Il2CppDummyDll.TokenAttribute(Token = "0x60005E3")]
+    [Il2CppDummyDll.AddressAttribute(RVA = "0xA0FB50", Offset = "0xA0E950", VA = "0x180A0FB50")]
+    public void Clear()
+    {
+    }
+
+    [Il2CppDummyDll.TokenAttribute(Token = "0x60005E4")]
+    [Il2CppDummyDll.AddressAttribute(RVA = "0xA0FBA0", Offset = "0xA0E9A0", VA = "0x180A0FBA0")]
+    public readonly bool Contains(ImGuiID id)
+    {
+        return default;
+    }
+
+    /// <summary>
+    /// opaque_it carries the iteration position between calls and is updated on each call. Keep
+    /// passing the same variable, and stop when the call returns false.
+    /// </summary>
+    [Il2CppDummyDll.TokenAttribute(Token = "0x60005E5")]
+    [Il2CppDummyDll.AddressAttribute(RVA = "0xA0FC10", Offset = "0xA0EA10", VA = "0x180A0FC10")]
+    public unsafe bool GetNextSelectedItem(ref void* opaque_it, out ImGuiID out_id)
+    {
+        out_id = default;
+        return default;
+    }
+
+    [Il2CppDummyDll.TokenAttribute(Token = "0x60005E6")]
+    [Il2CppDummyDll.AddressAttribute(RVA = "0xA0FCA0", Offset = "0xA0EAA0", VA = "0x180A0FCA0")]
+    public ImGuiID GetStorageIdFromIndex(int idx)
+    {
+        return default;
+    }
+
+    [Il2CppDummyDll.TokenAttribute(Token = "0x60005E7")]
+    [Il2CppDummyDll.AddressAttribute(RVA = "0xA0FD00", Offset = "0xA0EB00", VA = "0x180A0FD00")]
+    public void SetItemSelected(ImGuiID id, bool selected)
+    {
+    }
+
+    /// <summary>
+    /// Takes a pointer so that whole stores are exchanged without copying this large struct by
+    /// value.
+    /// </summary>
+    [Il2CppDummyDll.TokenAttribute(Token = "0x60005E8")]
+    [Il2CppDummyDll.AddressAttribute(RVA = "0xA0FD70", Offset = "0xA0EB70", VA = "0x180A0FD70")]
+    public unsafe void Swap(ImGuiSelectionBasicStorage* r)
+    {
+    }
+}
