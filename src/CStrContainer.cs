@@ -18,6 +18,10 @@ public sealed class CStrContainer : IDisposable
 	public uint Length;
 	public uint Capacity;
 	/// <summary>
+	/// Reserves capacity bytes up front; 0 leaves the first allocation to the first append.
+	/// </summary>
+	public CStrContainer(int capacity = 0) => this.EnsureCapacity((uint)capacity);
+	/// <summary>
 	/// Returns null for a null pointer. Otherwise it decodes bytes up to the first zero byte.
 	/// </summary>
 	public unsafe static string StrFromCStr(byte* cStr)
@@ -346,6 +350,35 @@ public sealed class CStrContainer : IDisposable
 		if (value.TryFormat(output, out int written, this.PrepareFormatBuffer(format, formatBuffer), CultureInfo.InvariantCulture))
 			this.AppendStr(output.Slice(0, written));
 	}
+	// The Append family is what the interpolated string handlers call, one overload per kind of
+	// hole. Text goes in as UTF-8; values are formatted with the invariant culture, as the
+	// AppendXxx helpers above do, so a number never takes the current culture's separators.
+	public void Append(string value) => this.AppendStr(value);
+	public void Append(ReadOnlySpan<char> value) => this.AppendStr(value);
+	public void Append(StringBuilder value) => this.AppendStr(value);
+	public void Append(ReadOnlySpan<byte> value) => this.AppendU8StrLiteral(value);
+	public void Append<T>(T value)
+	{
+		if (value is IFormattable formattable)
+			this.AppendStr(formattable.ToString(null, CultureInfo.InvariantCulture));
+		else if (value != null)
+			this.AppendStr(value.ToString());
+	}
+	public void Append(TimeSpan value, StandardFormat format) => this.AppendTimeSpan(value, format);
+	public void Append(DateTime value, StandardFormat format) => this.AppendDateTime(value, format);
+	public void Append(DateTimeOffset value, StandardFormat format) => this.AppendDateTimeOffset(value, format);
+	public void Append(Guid value, StandardFormat format) => this.AppendGuid(value, format);
+	public void Append(bool value, StandardFormat format) => this.AppendBool(value, format);
+	public void Append(float value, StandardFormat format) => this.AppendF32(value, format);
+	public void Append(double value, StandardFormat format) => this.AppendF64(value, format);
+	public void Append(long value, StandardFormat format) => this.AppendI64(value, format);
+	public void Append(ulong value, StandardFormat format) => this.AppendU64(value, format);
+	/// <summary>
+	/// A .NET format string such as "F2" or "X", applied with the invariant culture. This one
+	/// serves TimeSpan, DateTime, DateTimeOffset, Guid, float, double, long and ulong alike.
+	/// </summary>
+	public void Append<T>(T value, string format) where T : IFormattable => this.AppendStr(value.ToString(format, CultureInfo.InvariantCulture));
+	public void Append(bool value, string format) => this.AppendStr(value.ToString(CultureInfo.InvariantCulture));
 	static CStrContainer()
 	{
 		// No BOM, so nothing but the text's own bytes is ever written.

@@ -1,6 +1,6 @@
 namespace Moon.DearImgui {
 
-	public partial struct ImChunkStream<T> where T : struct {
+	public partial struct ImChunkStream<T> where T : unmanaged {
 		/// <summary>
 		/// The whole stream is held in this single ImVector; no other state is kept.
 		/// </summary>

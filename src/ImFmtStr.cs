@@ -248,7 +248,7 @@ namespace Moon.DearImgui {
         public void AppendFormatted(ulong value, int alignment, string format) { }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public unsafe byte* C() => m_str.Ptr;
+        public unsafe byte* C() => m_str.C();
 
         /// <summary>
         /// Converting a string returns a default instance, so its container and escape flag hold

@@ -16,14 +16,17 @@ public struct ImGuiNextItemData
     /// </summary>
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000730")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x0")]
+    [FieldOffset(0x0)]
     public ImGuiNextItemDataFlags HasFlags;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000731")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x4")]
+    [FieldOffset(0x4)]
     public ImGuiItemFlags ItemFlags;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000732")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x8")]
+    [FieldOffset(0x8)]
     public ImGuiID FocusScopeId;
 
     /// <summary>
@@ -32,22 +35,27 @@ public struct ImGuiNextItemData
     /// </summary>
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000733")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x10")]
+    [FieldOffset(0x10)]
     public ImGuiSelectionUserData SelectionUserData;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000734")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x18")]
+    [FieldOffset(0x18)]
     public float Width;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000735")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x1C")]
+    [FieldOffset(0x1C)]
     public ImGuiKeyChord Shortcut;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000736")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x20")]
+    [FieldOffset(0x20)]
     public ImGuiInputFlags ShortcutFlags;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000737")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x24")]
+    [FieldOffset(0x24)]
     public bool OpenVal;
 
     /// <summary>
@@ -56,14 +64,17 @@ public struct ImGuiNextItemData
     /// </summary>
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000738")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x25")]
+    [FieldOffset(0x25)]
     public byte OpenCond;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000739")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x26")]
+    [FieldOffset(0x26)]
     public ImGuiDataTypeStorage RefVal;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x400073A")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x30")]
+    [FieldOffset(0x30)]
     public ImGuiID StorageId;
 
     /// <summary>

@@ -17,22 +17,27 @@ public struct ImGuiNextWindowData
     /// </summary>
     [Il2CppDummyDll.TokenAttribute(Token = "0x400073B")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x0")]
+    [FieldOffset(0x0)]
     public ImGuiNextWindowDataFlags Flags;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x400073C")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x4")]
+    [FieldOffset(0x4)]
     public ImGuiCond PosCond;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x400073D")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x8")]
+    [FieldOffset(0x8)]
     public ImGuiCond SizeCond;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x400073E")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0xC")]
+    [FieldOffset(0xC)]
     public ImGuiCond CollapsedCond;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x400073F")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x10")]
+    [FieldOffset(0x10)]
     public ImGuiCond DockCond;
 
     /// <summary>
@@ -41,30 +46,37 @@ public struct ImGuiNextWindowData
     /// </summary>
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000740")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x14")]
+    [FieldOffset(0x14)]
     public Vector2 PosVal;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000741")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x1C")]
+    [FieldOffset(0x1C)]
     public Vector2 PosPivotVal;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000742")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x24")]
+    [FieldOffset(0x24)]
     public Vector2 SizeVal;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000743")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x2C")]
+    [FieldOffset(0x2C)]
     public Vector2 ContentSizeVal;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000744")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x34")]
+    [FieldOffset(0x34)]
     public Vector2 ScrollVal;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000745")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x3C")]
+    [FieldOffset(0x3C)]
     public ImGuiChildFlags ChildFlags;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000746")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x40")]
+    [FieldOffset(0x40)]
     public bool PosUndock;
 
     /// <summary>
@@ -73,10 +85,12 @@ public struct ImGuiNextWindowData
     /// </summary>
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000747")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x41")]
+    [FieldOffset(0x41)]
     public bool CollapsedVal;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000748")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x44")]
+    [FieldOffset(0x44)]
     public ImRect SizeConstraintRect;
 
     /// <summary>
@@ -85,6 +99,7 @@ public struct ImGuiNextWindowData
     /// </summary>
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000749")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x58")]
+    [FieldOffset(0x58)]
     public ImGuiSizeCallback SizeCallback;
 
     /// <summary>
@@ -92,18 +107,22 @@ public struct ImGuiNextWindowData
     /// </summary>
     [Il2CppDummyDll.TokenAttribute(Token = "0x400074A")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x60")]
+    [FieldOffset(0x60)]
     public unsafe void* SizeCallbackUserData;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x400074B")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x68")]
+    [FieldOffset(0x68)]
     public float BgAlphaVal;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x400074C")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x6C")]
+    [FieldOffset(0x6C)]
     public ImGuiID ViewportId;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x400074D")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x70")]
+    [FieldOffset(0x70)]
     public ImGuiID DockId;
 
     /// <summary>
@@ -112,14 +131,17 @@ public struct ImGuiNextWindowData
     /// </summary>
     [Il2CppDummyDll.TokenAttribute(Token = "0x400074E")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x74")]
+    [FieldOffset(0x74)]
     public ImGuiWindowClass WindowClass;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x400074F")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x94")]
+    [FieldOffset(0x94)]
     public Vector2 MenuBarOffsetMinVal;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000750")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x9C")]
+    [FieldOffset(0x9C)]
     public ImGuiWindowRefreshFlags RefreshFlagsVal;
 
     /// <summary>

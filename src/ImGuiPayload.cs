@@ -16,22 +16,27 @@ public struct ImGuiPayload
     /// </summary>
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000751")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x0")]
+    [FieldOffset(0x0)]
     public unsafe void* Data;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000752")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x8")]
+    [FieldOffset(0x8)]
     public int DataSize;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000753")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0xC")]
+    [FieldOffset(0xC)]
     public ImGuiID SourceId;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000754")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x10")]
+    [FieldOffset(0x10)]
     public ImGuiID SourceParentId;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000755")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x14")]
+    [FieldOffset(0x14)]
     public int DataFrameCount;
 
     /// <summary>
@@ -40,14 +45,17 @@ public struct ImGuiPayload
     /// </summary>
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000756")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x18")]
+    [FieldOffset(0x18)]
     public ImArray_Char_33 DataType;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000757")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x39")]
+    [FieldOffset(0x39)]
     public bool Preview;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000758")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x3A")]
+    [FieldOffset(0x3A)]
     public bool Delivery;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x60005DE")]

@@ -11,10 +11,12 @@ public struct ImGuiSelectionBasicStorage
 {
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000759")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x0")]
+    [FieldOffset(0x0)]
     public int Size;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x400075A")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x4")]
+    [FieldOffset(0x4)]
     public bool PreserveOrder;
 
     /// <summary>
@@ -23,6 +25,7 @@ public struct ImGuiSelectionBasicStorage
     /// </summary>
     [Il2CppDummyDll.TokenAttribute(Token = "0x400075B")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x8")]
+    [FieldOffset(0x8)]
     public unsafe void* UserData;
 
     /// <summary>
@@ -31,14 +34,17 @@ public struct ImGuiSelectionBasicStorage
     /// </summary>
     [Il2CppDummyDll.TokenAttribute(Token = "0x400075C")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x10")]
+    [FieldOffset(0x10)]
     public nint AdapterIndexToStorageId;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x400075D")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x18")]
+    [FieldOffset(0x18)]
     public int _SelectionOrder;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x400075E")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x20")]
+    [FieldOffset(0x20)]
     public ImGuiStorage _Storage;
 
     /// <summary>

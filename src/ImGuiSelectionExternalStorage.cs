@@ -12,10 +12,12 @@ public struct ImGuiSelectionExternalStorage
 {
     [Il2CppDummyDll.TokenAttribute(Token = "0x400075F")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x0")]
+    [FieldOffset(0x0)]
     public unsafe void* UserData;
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000760")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x8")]
+    [FieldOffset(0x8)]
     public nint AdapterSetItemSelected;
 
     /// <summary>

@@ -11,6 +11,7 @@ public struct ImGuiStorage
 {
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000761")]
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x0")]
+    [FieldOffset(0x0)]
     public ImVector<ImGuiStoragePair> Data;
 
     /// <summary>

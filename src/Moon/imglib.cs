@@ -29,7 +29,7 @@ namespace Moon
             public ImPlotTime FromDouble(double t)
             {
                 ImPlotTime _0_result = new ImPlotTime();
-                _0_result.S = (long)(((double)(t)));
+                _0_result.S = (time_t)(long)(((double)(t)));
                 // The integer part truncates toward zero, so a negative input yields a negative
                 // Us: -1.25 gives S=-1, Us=-250000. RollOver brings this back into range.
                 _0_result.Us = (int)((((double)(t))
@@ -47,12 +47,12 @@ namespace Moon
             {
                 if (Us >= 1000000)
                 {
-                    ++S;
+                    ++S.V;
                     Us -= 1000000;
                 }
                 else if (Us < 0)
                 {
-                    --S;
+                    --S.V;
                     Us += 1000000;
                 }
 

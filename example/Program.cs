@@ -1,0 +1,15 @@
+using System;
+using Moon.DearImgui;
+using UnityEngine;
+
+// Uses the library the way a game's code does, and prints what each part computed.
+unsafe
+{
+    var window = new ImRect { Min = new Vector2(0, 0), Max = new Vector2(100, 50) };
+    var clip = new ImRect { Min = new Vector2(20, 10), Max = new Vector2(200, 40) };
+    window.ClipWith(&clip);
+    Console.WriteLine($"clipped rect: ({window.Min.x}, {window.Min.y}) - ({window.Max.x}, {window.Max.y})");
+}
+
+ImPlotTime time = new ImPlotTime().FromDouble(3.25);
+Console.WriteLine($"plot time from 3.25: {(long)time.S} s + {time.Us} us");
