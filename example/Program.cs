@@ -13,3 +13,10 @@ unsafe
 
 ImPlotTime time = new ImPlotTime().FromDouble(3.25);
 Console.WriteLine($"plot time from 3.25: {(long)time.S} s + {time.Us} us");
+
+unsafe
+{
+    int hp = 42, maxHp = 50;
+    ImStr label = $"hp {hp,3}/{maxHp} ({100.0 * hp / maxHp:F1}%)";
+    Console.WriteLine($"label as native code reads it: {CStrContainer.StrFromCStr(label.C())}");
+}

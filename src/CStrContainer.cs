@@ -20,7 +20,15 @@ public sealed class CStrContainer : IDisposable
 	/// <summary>
 	/// Reserves capacity bytes up front; 0 leaves the first allocation to the first append.
 	/// </summary>
-	public CStrContainer(int capacity = 0) => this.EnsureCapacity((uint)capacity);
+	public CStrContainer(int capacity = 0)
+	{
+		this.m_encoder = CStrContainer.Encoding.GetEncoder();
+		this.EnsureCapacity((uint)capacity);
+	}
+	/// <summary>
+	/// Frees the native buffer of a container that was never disposed.
+	/// </summary>
+	~CStrContainer() => this.Free();
 	/// <summary>
 	/// Returns null for a null pointer. Otherwise it decodes bytes up to the first zero byte.
 	/// </summary>
@@ -217,6 +225,8 @@ public sealed class CStrContainer : IDisposable
 	public void AppendStr(StringBuilder value)
 	{
 		// Copies the text in 512-char chunks through the stack, which avoids allocating a string.
+		// The encoder keeps a surrogate pair that a chunk edge splits until the next chunk, and
+		// flushes with the last one.
 		Span<char> output = stackalloc char[512];
 		int length = value.Length;
 		int index = 0;
@@ -225,7 +235,12 @@ public sealed class CStrContainer : IDisposable
 			int num1 = Math.Min(output.Length, length);
 			for (int index1 = 0; index1 < num1; ++index1)
 				output[index1] = value[index++];
-			this.AppendStrAssumeAscii(output.Slice(0, num1));
+			bool flush = num1 == length;
+			int num2 = this.m_encoder.GetByteCount(output.Slice(0, num1), flush);
+			this.EnsureCapacity(this.Length + (uint)num2 + 1);
+			num2 = this.m_encoder.GetBytes(output.Slice(0, num1), this.Destination.Slice((int)this.Length), flush);
+			this.Destination[(int)this.Length + num2] = (byte)0;
+			this.Length += (uint)num2;
 			length -= num1;
 		}
 	}

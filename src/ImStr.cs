@@ -52,18 +52,18 @@ public readonly unsafe ref struct ImStr
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(string value) => m_str.Append(value);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(string value, int alignment) => m_str.Append(value);
+    public void AppendFormatted(string value, int alignment) { uint start = m_str.AlignStart(alignment); m_str.Append(value); m_str.AlignEnd(alignment, start); }
 
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(ReadOnlySpan<char> value) => m_str.Append(value);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(ReadOnlySpan<char> value, int alignment) => m_str.Append(value);
+    public void AppendFormatted(ReadOnlySpan<char> value, int alignment) { uint start = m_str.AlignStart(alignment); m_str.Append(value); m_str.AlignEnd(alignment, start); }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(StringBuilder value) => m_str.Append(value);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(StringBuilder value, int alignment) => m_str.Append(value);
+    public void AppendFormatted(StringBuilder value, int alignment) { uint start = m_str.AlignStart(alignment); m_str.Append(value); m_str.AlignEnd(alignment, start); }
 
     /// <summary>
     /// UTF-8 byte spans go to the container as bytes, not as chars, so they need their own
@@ -72,18 +72,18 @@ public readonly unsafe ref struct ImStr
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(ReadOnlySpan<byte> value) => m_str.Append(value);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(ReadOnlySpan<byte> value, int alignment) => m_str.Append(value);
+    public void AppendFormatted(ReadOnlySpan<byte> value, int alignment) { uint start = m_str.AlignStart(alignment); m_str.Append(value); m_str.AlignEnd(alignment, start); }
 
 
     /// <summary>
-    /// Generic fallback for any type without a dedicated overload below. Overload resolution
-    /// prefers the exact-typed overloads, so numbers, dates, GUIDs and booleans do not reach this
-    /// one.
+    /// Generic overload. The compiler picks it for every hole written without a format ({x}, {x,5}),
+    /// numbers, dates and booleans included, since the typed overloads below carry an optional
+    /// format; the container formats the value with the invariant culture all the same.
     /// </summary>
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted<T>(T value) => m_str.Append(value);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted<T>(T value, int alignment) => m_str.Append(value);
+    public void AppendFormatted<T>(T value, int alignment) { uint start = m_str.AlignStart(alignment); m_str.Append(value); m_str.AlignEnd(alignment, start); }
 
 
     /// <summary>
@@ -95,71 +95,71 @@ public readonly unsafe ref struct ImStr
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(TimeSpan value, [Optional] StandardFormat format) => m_str.Append(value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(TimeSpan value, int alignment, [Optional] StandardFormat format) => m_str.Append(value, format);
+    public void AppendFormatted(TimeSpan value, int alignment, [Optional] StandardFormat format) { uint start = m_str.AlignStart(alignment); m_str.Append(value, format); m_str.AlignEnd(alignment, start); }
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(TimeSpan value, string format) => m_str.Append(value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(TimeSpan value, int alignment, string format) => m_str.Append(value, format);
+    public void AppendFormatted(TimeSpan value, int alignment, string format) { uint start = m_str.AlignStart(alignment); m_str.Append(value, format); m_str.AlignEnd(alignment, start); }
 
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(DateTime value, [Optional] StandardFormat format) => m_str.Append(value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(DateTime value, int alignment, [Optional] StandardFormat format) => m_str.Append(value, format);
+    public void AppendFormatted(DateTime value, int alignment, [Optional] StandardFormat format) { uint start = m_str.AlignStart(alignment); m_str.Append(value, format); m_str.AlignEnd(alignment, start); }
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(DateTime value, string format) => m_str.Append(value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(DateTime value, int alignment, string format) => m_str.Append(value, format);
+    public void AppendFormatted(DateTime value, int alignment, string format) { uint start = m_str.AlignStart(alignment); m_str.Append(value, format); m_str.AlignEnd(alignment, start); }
 
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(DateTimeOffset value, [Optional] StandardFormat format) => m_str.Append(value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(DateTimeOffset value, int alignment, [Optional] StandardFormat format) => m_str.Append(value, format);
+    public void AppendFormatted(DateTimeOffset value, int alignment, [Optional] StandardFormat format) { uint start = m_str.AlignStart(alignment); m_str.Append(value, format); m_str.AlignEnd(alignment, start); }
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(DateTimeOffset value, string format) => m_str.Append(value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(DateTimeOffset value, int alignment, string format) => m_str.Append(value, format);
+    public void AppendFormatted(DateTimeOffset value, int alignment, string format) { uint start = m_str.AlignStart(alignment); m_str.Append(value, format); m_str.AlignEnd(alignment, start); }
 
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(Guid value, [Optional] StandardFormat format) => m_str.Append(value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(Guid value, int alignment, [Optional] StandardFormat format) => m_str.Append(value, format);
+    public void AppendFormatted(Guid value, int alignment, [Optional] StandardFormat format) { uint start = m_str.AlignStart(alignment); m_str.Append(value, format); m_str.AlignEnd(alignment, start); }
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(Guid value, string format) => m_str.Append(value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(Guid value, int alignment, string format) => m_str.Append(value, format);
+    public void AppendFormatted(Guid value, int alignment, string format) { uint start = m_str.AlignStart(alignment); m_str.Append(value, format); m_str.AlignEnd(alignment, start); }
 
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(bool value, [Optional] StandardFormat format) => m_str.Append(value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(bool value, int alignment, [Optional] StandardFormat format) => m_str.Append(value, format);
+    public void AppendFormatted(bool value, int alignment, [Optional] StandardFormat format) { uint start = m_str.AlignStart(alignment); m_str.Append(value, format); m_str.AlignEnd(alignment, start); }
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(bool value, string format) => m_str.Append(value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(bool value, int alignment, string format) => m_str.Append(value, format);
+    public void AppendFormatted(bool value, int alignment, string format) { uint start = m_str.AlignStart(alignment); m_str.Append(value, format); m_str.AlignEnd(alignment, start); }
 
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(float value, [Optional] StandardFormat format) => m_str.Append(value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(float value, int alignment, [Optional] StandardFormat format) => m_str.Append(value, format);
+    public void AppendFormatted(float value, int alignment, [Optional] StandardFormat format) { uint start = m_str.AlignStart(alignment); m_str.Append(value, format); m_str.AlignEnd(alignment, start); }
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(float value, string format) => m_str.Append(value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(float value, int alignment, string format) => m_str.Append(value, format);
+    public void AppendFormatted(float value, int alignment, string format) { uint start = m_str.AlignStart(alignment); m_str.Append(value, format); m_str.AlignEnd(alignment, start); }
 
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(double value, [Optional] StandardFormat format) => m_str.Append(value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(double value, int alignment, [Optional] StandardFormat format) => m_str.Append(value, format);
+    public void AppendFormatted(double value, int alignment, [Optional] StandardFormat format) { uint start = m_str.AlignStart(alignment); m_str.Append(value, format); m_str.AlignEnd(alignment, start); }
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(double value, string format) => m_str.Append(value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(double value, int alignment, string format) => m_str.Append(value, format);
+    public void AppendFormatted(double value, int alignment, string format) { uint start = m_str.AlignStart(alignment); m_str.Append(value, format); m_str.AlignEnd(alignment, start); }
 
 
     /// <summary>
@@ -169,11 +169,11 @@ public readonly unsafe ref struct ImStr
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(sbyte value, [Optional] StandardFormat format) => m_str.Append((long)value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(sbyte value, int alignment, [Optional] StandardFormat format) => m_str.Append((long)value, format);
+    public void AppendFormatted(sbyte value, int alignment, [Optional] StandardFormat format) { uint start = m_str.AlignStart(alignment); m_str.Append((long)value, format); m_str.AlignEnd(alignment, start); }
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(sbyte value, string format) => m_str.Append((long)value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(sbyte value, int alignment, string format) => m_str.Append((long)value, format);
+    public void AppendFormatted(sbyte value, int alignment, string format) { uint start = m_str.AlignStart(alignment); m_str.Append((long)value, format); m_str.AlignEnd(alignment, start); }
 
 
     /// <summary>
@@ -183,31 +183,31 @@ public readonly unsafe ref struct ImStr
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(byte value, [Optional] StandardFormat format) => m_str.Append((ulong)value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(byte value, int alignment, [Optional] StandardFormat format) => m_str.Append((ulong)value, format);
+    public void AppendFormatted(byte value, int alignment, [Optional] StandardFormat format) { uint start = m_str.AlignStart(alignment); m_str.Append((ulong)value, format); m_str.AlignEnd(alignment, start); }
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(byte value, string format) => m_str.Append((ulong)value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(byte value, int alignment, string format) => m_str.Append((ulong)value, format);
+    public void AppendFormatted(byte value, int alignment, string format) { uint start = m_str.AlignStart(alignment); m_str.Append((ulong)value, format); m_str.AlignEnd(alignment, start); }
 
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(short value, [Optional] StandardFormat format) => m_str.Append((long)value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(short value, int alignment, [Optional] StandardFormat format) => m_str.Append((long)value, format);
+    public void AppendFormatted(short value, int alignment, [Optional] StandardFormat format) { uint start = m_str.AlignStart(alignment); m_str.Append((long)value, format); m_str.AlignEnd(alignment, start); }
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(short value, string format) => m_str.Append((long)value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(short value, int alignment, string format) => m_str.Append((long)value, format);
+    public void AppendFormatted(short value, int alignment, string format) { uint start = m_str.AlignStart(alignment); m_str.Append((long)value, format); m_str.AlignEnd(alignment, start); }
 
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(ushort value, [Optional] StandardFormat format) => m_str.Append((ulong)value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(ushort value, int alignment, [Optional] StandardFormat format) => m_str.Append((ulong)value, format);
+    public void AppendFormatted(ushort value, int alignment, [Optional] StandardFormat format) { uint start = m_str.AlignStart(alignment); m_str.Append((ulong)value, format); m_str.AlignEnd(alignment, start); }
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(ushort value, string format) => m_str.Append((ulong)value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(ushort value, int alignment, string format) => m_str.Append((ulong)value, format);
+    public void AppendFormatted(ushort value, int alignment, string format) { uint start = m_str.AlignStart(alignment); m_str.Append((ulong)value, format); m_str.AlignEnd(alignment, start); }
 
 
     /// <summary>
@@ -216,11 +216,11 @@ public readonly unsafe ref struct ImStr
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(int value, [Optional] StandardFormat format) => m_str.Append((long)value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(int value, int alignment, [Optional] StandardFormat format) => m_str.Append((long)value, format);
+    public void AppendFormatted(int value, int alignment, [Optional] StandardFormat format) { uint start = m_str.AlignStart(alignment); m_str.Append((long)value, format); m_str.AlignEnd(alignment, start); }
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(int value, string format) => m_str.Append((long)value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(int value, int alignment, string format) => m_str.Append((long)value, format);
+    public void AppendFormatted(int value, int alignment, string format) { uint start = m_str.AlignStart(alignment); m_str.Append((long)value, format); m_str.AlignEnd(alignment, start); }
 
 
     /// <summary>
@@ -230,45 +230,46 @@ public readonly unsafe ref struct ImStr
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(uint value, [Optional] StandardFormat format) => m_str.Append((ulong)value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(uint value, int alignment, [Optional] StandardFormat format) => m_str.Append((ulong)value, format);
+    public void AppendFormatted(uint value, int alignment, [Optional] StandardFormat format) { uint start = m_str.AlignStart(alignment); m_str.Append((ulong)value, format); m_str.AlignEnd(alignment, start); }
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(uint value, string format) => m_str.Append((ulong)value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(uint value, int alignment, string format) => m_str.Append((ulong)value, format);
+    public void AppendFormatted(uint value, int alignment, string format) { uint start = m_str.AlignStart(alignment); m_str.Append((ulong)value, format); m_str.AlignEnd(alignment, start); }
 
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(long value, [Optional] StandardFormat format) => m_str.Append(value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(long value, int alignment, [Optional] StandardFormat format) => m_str.Append(value, format);
+    public void AppendFormatted(long value, int alignment, [Optional] StandardFormat format) { uint start = m_str.AlignStart(alignment); m_str.Append(value, format); m_str.AlignEnd(alignment, start); }
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(long value, string format) => m_str.Append(value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(long value, int alignment, string format) => m_str.Append(value, format);
+    public void AppendFormatted(long value, int alignment, string format) { uint start = m_str.AlignStart(alignment); m_str.Append(value, format); m_str.AlignEnd(alignment, start); }
 
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(ulong value, [Optional] StandardFormat format) => m_str.Append(value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(ulong value, int alignment, [Optional] StandardFormat format) => m_str.Append(value, format);
+    public void AppendFormatted(ulong value, int alignment, [Optional] StandardFormat format) { uint start = m_str.AlignStart(alignment); m_str.Append(value, format); m_str.AlignEnd(alignment, start); }
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public void AppendFormatted(ulong value, string format) => m_str.Append(value, format);
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public void AppendFormatted(ulong value, int alignment, string format) => m_str.Append(value, format);
+    public void AppendFormatted(ulong value, int alignment, string format) { uint start = m_str.AlignStart(alignment); m_str.Append(value, format); m_str.AlignEnd(alignment, start); }
     #endregion
 
     /// <summary>
-    /// Returns the pointer given to the byte* constructor. It returns null when this value came
-    /// from the interpolation constructor or from default.
+    /// Returns the container's NUL-terminated UTF-8 text when this value was built from text or
+    /// an interpolation, and otherwise the pointer given to the byte* constructor (null for
+    /// default).
     /// </summary>
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public byte* C() => m_raw;
+    public byte* C() => m_str != null ? m_str.C() : m_raw;
 
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public static implicit operator ImStr(string str) => default;
+    public static implicit operator ImStr(string str) => (ImStr)str.AsSpan();
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public static implicit operator ImStr(ReadOnlySpan<char> str) => default;
+    public static implicit operator ImStr(ReadOnlySpan<char> str) { ImStr s = new(str.Length, 0); s.m_str.AppendStr(str); return s; }
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public static implicit operator ImStr(ReadOnlySpan<byte> u8StrLiteral) => default;
+    public static implicit operator ImStr(ReadOnlySpan<byte> u8StrLiteral) { ImStr s = new(u8StrLiteral.Length, 0); s.m_str.AppendU8StrLiteral(u8StrLiteral); return s; }
 }
