@@ -20,3 +20,10 @@ unsafe
     ImStr label = $"hp {hp,3}/{maxHp} ({100.0 * hp / maxHp:F1}%)";
     Console.WriteLine($"label as native code reads it: {CStrContainer.StrFromCStr(label.C())}");
 }
+
+var axis = new ImPlotAxis();
+axis.Reset();
+axis.PixelMin = 0;
+axis.PixelMax = 400;
+axis.SetRange(-1, 1);
+Console.WriteLine($"axis [-1, 1] over 400 px puts 0.5 at pixel {axis.PlotToPixels(0.5)}");

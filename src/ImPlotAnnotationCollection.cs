@@ -32,7 +32,7 @@ namespace Moon.DearImgui
         /// </summary>
         [Preserve]
         [DllImport("cimgui_impl", ExactSpelling = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ImPlotAnnotationCollection_Append")]
-        private static extern void Append(ImPlotAnnotationCollection* _self, Vector2 pos, Vector2 off, uint bg, uint fg, [MarshalAs(UnmanagedType.I1)] bool clamp, ImStr fmt);
+        private static extern void Append(ImPlotAnnotationCollection* _self, Vector2 pos, Vector2 off, uint bg, uint fg, [MarshalAs(UnmanagedType.I1)] bool clamp, byte* fmt);
 
         [Preserve]
         public void Append(Vector2 pos, Vector2 off, uint bg, uint fg, bool clamp, ImStr fmt)
@@ -41,7 +41,7 @@ namespace Moon.DearImgui
             // pointer is only valid inside the fixed block and must not be kept.
             fixed (ImPlotAnnotationCollection* self = &this)
             {
-                Append(self, pos, off, bg, fg, clamp, fmt);
+                Append(self, pos, off, bg, fg, clamp, fmt.C());
             }
         }
 

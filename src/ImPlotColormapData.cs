@@ -39,7 +39,7 @@ namespace Moon.DearImgui
         /// </summary>
         [Preserve]
         [DllImport("cimgui_impl", ExactSpelling = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ImPlotColormapData_Append")]
-        private extern static int Append(ImPlotColormapData* _self, ImStr name, uint* keys, int count, [MarshalAs(UnmanagedType.I1)] bool qual);
+        private extern static int Append(ImPlotColormapData* _self, byte* name, uint* keys, int count, [MarshalAs(UnmanagedType.I1)] bool qual);
 
         /// <summary>
         /// The keys pointer must point to at least count values for the call, and it stays unpinned
@@ -50,7 +50,7 @@ namespace Moon.DearImgui
         {
             fixed (ImPlotColormapData* self = &this)
             {
-                return Append(self, name, keys, count, qual);
+                return Append(self, name.C(), keys, count, qual);
             }
         }
 
@@ -60,7 +60,7 @@ namespace Moon.DearImgui
         /// </summary>
         [Preserve]
         [DllImport("cimgui_impl", ExactSpelling = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ImPlotColormapData_GetIndex")]
-        private extern static ImPlotColormap GetIndex(ImPlotColormapData* _self, ImStr name);
+        private extern static ImPlotColormap GetIndex(ImPlotColormapData* _self, byte* name);
 
         /// <summary>
         /// The name is passed as an ImStr, so the caller keeps the bytes alive for the duration of
@@ -71,7 +71,7 @@ namespace Moon.DearImgui
         {
             fixed (ImPlotColormapData* self = &this)
             {
-                return GetIndex(self, name);
+                return GetIndex(self, name.C());
             }
         }
 
