@@ -27,3 +27,13 @@ axis.PixelMin = 0;
 axis.PixelMax = 400;
 axis.SetRange(-1, 1);
 Console.WriteLine($"axis [-1, 1] over 400 px puts 0.5 at pixel {axis.PlotToPixels(0.5)}");
+
+#pragma warning disable CS8500 // native code gets the source's own address as its user pointer
+unsafe
+{
+    double[] ys = { 0.5, 1.5, 2.5 };
+    ImPlotSource source = ImPlotSource.FromYs(ys);
+    var getter = (delegate* unmanaged[Cdecl]<int, void*, ImPlotPoint>)source.Getter.V;
+    ImPlotPoint point = getter(2, &source);
+    Console.WriteLine($"plot source point 2, read through its getter: ({point.x}, {point.y})");
+}

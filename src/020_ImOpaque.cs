@@ -309,6 +309,11 @@ public readonly ref struct ImPlotSource
         public static readonly ImPlotGetter GetFromStructYsFloat;
         public static readonly ImPlotGetter GetFromStructYsDouble;
         public static readonly ImPlotGetter GetFromStructYsInt;
+        /// <summary>
+        /// The delegates behind the getter pointers, kept alive for as long as native code may call
+        /// through those pointers.
+        /// </summary>
+        private static readonly System.Collections.Generic.List<GetImPlotPointDelegate> s_delegates = new();
 
         static FnPtrs()
         {
@@ -336,6 +341,7 @@ public readonly ref struct ImPlotSource
         {
             unsafe
             {
+                s_delegates.Add(@delegate);
                 return new ImPlotGetter(Marshal.GetFunctionPointerForDelegate(@delegate));
             }
         }

@@ -18,18 +18,36 @@ namespace Moon.DearImgui
         public Vector4 Value;
         
         /// <summary>
-        /// This body never reads its arguments and always returns the default color, all components
-        /// zero.
+        /// Builds an RGBA color from hue, saturation and value in [0, 1]; a is the alpha. The hue
+        /// wraps around, so 1 is red again, and a saturation of 0 gives a grey of value v.
         /// </summary>
         public ImColor HSV(Single h, Single s, Single v, Single a = 1F)
         {
-            
-            return default(ImColor);
+            ImColor color = default;
+            if (s == 0)
+            {
+                color.Value = new Vector4(v, v, v, a);
+                return color;
+            }
+            h = (h % 1F) * 6F;
+            int sector = (int)h;
+            float f = h - sector;
+            float p = v * (1F - s), q = v * (1F - s * f), t = v * (1F - s * (1F - f));
+            color.Value = sector switch
+            {
+                0 => new Vector4(v, t, p, a),
+                1 => new Vector4(q, v, p, a),
+                2 => new Vector4(p, v, t, a),
+                3 => new Vector4(p, q, v, a),
+                4 => new Vector4(t, p, v, a),
+                _ => new Vector4(v, p, q, a),
+            };
+            return color;
         }
         
         public void SetHSV(Single h, Single s, Single v, Single a = 1F)
         {
-            
+            Value = HSV(h, s, v, a).Value;
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
 
@@ -25,18 +26,34 @@ namespace Moon.DearImgui
 		[FieldOffset(16)]
 		public float PadBMax;
 
-		public void Begin() { }
-
-		public void End() { }
-
-		public void Reset() { }
+		/// <summary>
+		/// Starts a frame: the largest pads are gathered anew from the plots that Update.
+		/// </summary>
+		public void Begin() { PadAMax = PadBMax = 0; }
 
 		/// <summary>
-		/// Leaves all four referenced values unchanged.
+		/// Ends a frame: the largest pads seen become the shared pads for the next frame.
+		/// </summary>
+		public void End() { PadA = PadAMax; PadB = PadBMax; }
+
+		public void Reset() { PadA = PadB = PadAMax = PadBMax = 0; }
+
+		/// <summary>
+		/// A plot reports its own pads. They count towards this frame's largest pads, and any pad
+		/// smaller than the shared one is raised to it, with the amount added in delta_a or
+		/// delta_b (0 when the pad was already as large).
 		/// </summary>
 		public void Update(ref float pad_a, 
                            ref float pad_b, 
                            ref float delta_a, 
-                           ref float delta_b) { }
+                           ref float delta_b)
+		{
+			PadAMax = Math.Max(PadAMax, pad_a);
+			PadBMax = Math.Max(PadBMax, pad_b);
+			delta_a = Math.Max(PadA - pad_a, 0);
+			delta_b = Math.Max(PadB - pad_b, 0);
+			pad_a += delta_a;
+			pad_b += delta_b;
+		}
 	}
 }
