@@ -9,7 +9,7 @@ namespace Moon.DearImgui
     /// vector by address.
     /// </summary>
     [StructLayout(LayoutKind.Explicit)]
-    public struct ImBitVector
+    public unsafe struct ImBitVector
     {
         /// <summary>
         ///  Store 1-bit per value
@@ -19,29 +19,28 @@ namespace Moon.DearImgui
         
         public void Clear()
         {
-            
+            Storage.Clear();
         }
         
         public void ClearBit(Int32 n)
         {
-            
+            Storage.Data[n >> 5] &= ~(1u << (n & 31));
         }
         
         public void Create(Int32 sz)
         {
-            
+            Storage.Resize((sz + 31) >> 5);
+            new Span<uint>(Storage.Data, Storage.Size).Clear();
         }
         
         public void SetBit(Int32 n)
         {
-            
+            Storage.Data[n >> 5] |= 1u << (n & 31);
         }
         
         public readonly bool TestBit(Int32 n)
         {
-            bool _r;
-            _r = default(bool);
-            return _r;
+            return (Storage.Data[n >> 5] & (1u << (n & 31))) != 0;
         }
     }
 }

@@ -90,6 +90,20 @@ namespace Moon.DearImgui
 		public short y;
 	}
 
+	/// <summary>
+	/// What a multi-select scope reports: the selection requests to apply, and how many items the
+	/// scope holds for a set-all request.
+	/// </summary>
+	[StructLayout(LayoutKind.Explicit)]
+	public struct ImGuiMultiSelectIO
+	{
+		[FieldOffset(0x0)]
+		public ImVector<ImGuiSelectionRequest> Requests;
+
+		[FieldOffset(0x24)]
+		public int ItemsCount;
+	}
+
 	// Native structs that the library reaches only through pointers or as vector elements.
 
 	public struct ImDrawList { }
@@ -101,7 +115,6 @@ namespace Moon.DearImgui
 	public struct ImGuiTableColumn { }
 	public struct ImGuiOldColumns { }
 	public struct ImGuiTabItem { }
-	public struct ImGuiMultiSelectIO { }
 	public struct ImGuiMultiSelectState { }
 	public struct ImGuiMultiSelectTempData { }
 	public struct ImGuiInputTextCallbackData { }

@@ -84,5 +84,6 @@ public struct ImGuiNextItemData
     [Il2CppDummyDll.AddressAttribute(RVA = "0xA0F880", Offset = "0xA0E680", VA = "0x180A0F880")]
     public void ClearFlags()
     {
+        HasFlags = 0;
     }
 }

@@ -151,5 +151,6 @@ public struct ImGuiNextWindowData
     [Il2CppDummyDll.AddressAttribute(RVA = "0xA0F8D0", Offset = "0xA0E6D0", VA = "0x180A0F8D0")]
     public void ClearFlags()
     {
+        Flags = 0;
     }
 }

@@ -1,5 +1,6 @@
 namespace Moon.DearImgui;
 
+using System;
 using UnityEngine;
 using System.Runtime.InteropServices;
 
@@ -8,7 +9,7 @@ using System.Runtime.InteropServices;
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
 [Il2CppDummyDll.TokenAttribute(Token = "0x20000B1")]
-public struct ImGuiPayload
+public unsafe struct ImGuiPayload
 {
     /// <summary>
     /// Points at DataSize bytes of payload. Both fields describe one buffer and must be read
@@ -62,6 +63,8 @@ public struct ImGuiPayload
     [Il2CppDummyDll.AddressAttribute(RVA = "0xA0F920", Offset = "0xA0E720", VA = "0x180A0F920")]
     public void Clear()
     {
+        this = default;
+        DataFrameCount = -1;
     }
 
     /// <summary>
@@ -72,7 +75,12 @@ public struct ImGuiPayload
     [Il2CppDummyDll.AddressAttribute(RVA = "0xA0F970", Offset = "0xA0E770", VA = "0x180A0F970")]
     public readonly bool IsDataType(ImStr type)
     {
-        return default;
+        fixed (ImArray_Char_33* dataType = &DataType)
+        {
+            var name = new ReadOnlySpan<byte>(dataType, sizeof(ImArray_Char_33));
+            int end = name.IndexOf((byte)0);
+            return name.Slice(0, end < 0 ? name.Length : end).SequenceEqual(MemoryMarshal.CreateReadOnlySpanFromNullTerminated(type.C()));
+        }
     }
 
     /// <summary>
@@ -82,13 +90,13 @@ public struct ImGuiPayload
     [Il2CppDummyDll.AddressAttribute(RVA = "0xA0FA30", Offset = "0xA0E830", VA = "0x180A0FA30")]
     public readonly bool IsDelivery()
     {
-        return default;
+        return Delivery;
     }
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x60005E1")]
     [Il2CppDummyDll.AddressAttribute(RVA = "0xA0FA90", Offset = "0xA0E890", VA = "0x180A0FA90")]
     public readonly bool IsPreview()
     {
-        return default;
+        return Preview;
     }
 }

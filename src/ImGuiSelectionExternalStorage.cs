@@ -28,5 +28,17 @@ public struct ImGuiSelectionExternalStorage
     [Il2CppDummyDll.AddressAttribute(RVA = "0xA0FDD0", Offset = "0xA0EBD0", VA = "0x180A0FDD0")]
     public unsafe void ApplyRequests(ImGuiMultiSelectIO* ms_io)
     {
+        var setItemSelected = (delegate* unmanaged[Cdecl]<ImGuiSelectionExternalStorage*, int, byte, void>)AdapterSetItemSelected;
+        fixed (ImGuiSelectionExternalStorage* self = &this)
+            for (int r = 0; r < ms_io->Requests.Size; r++)
+            {
+                ImGuiSelectionRequest* req = ms_io->Requests.Data + r;
+                bool all = req->Type == ImGuiSelectionRequestType.SetAll;
+                if (!all && req->Type != ImGuiSelectionRequestType.SetRange)
+                    continue;
+                int first = all ? 0 : (int)(long)req->RangeFirstItem, last = all ? ms_io->ItemsCount - 1 : (int)(long)req->RangeLastItem;
+                for (int idx = first; idx <= last; idx++)
+                    setItemSelected(self, idx, req->Selected ? (byte)1 : (byte)0);
+            }
     }
 }

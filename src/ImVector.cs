@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.InteropServices;
 
 namespace Moon.DearImgui
@@ -12,6 +13,50 @@ namespace Moon.DearImgui
 		public int Size;
 		public int Capacity;
 		public T* Data;
+
+		// Data comes from the C allocator, as on the native side, so a vector filled by one side
+		// can be grown or freed by the other.
+
+		/// <summary>
+		/// Frees Data and empties the vector.
+		/// </summary>
+		public void Clear()
+		{
+			NativeMemory.Free(Data);
+			Data = null;
+			Size = Capacity = 0;
+		}
+
+		/// <summary>
+		/// Makes room for newCapacity elements; Data may move.
+		/// </summary>
+		public void Reserve(int newCapacity)
+		{
+			if (newCapacity <= Capacity)
+				return;
+			Data = (T*)NativeMemory.Realloc(Data, (nuint)newCapacity * (nuint)sizeof(T));
+			Capacity = newCapacity;
+		}
+
+		/// <summary>
+		/// Sets Size, growing by half again as needed; elements added this way are not cleared.
+		/// </summary>
+		public void Resize(int newSize)
+		{
+			if (newSize > Capacity)
+				Reserve(Math.Max(newSize, Capacity + Capacity / 2));
+			Size = newSize;
+		}
+
+		/// <summary>
+		/// Puts value at index, moving the elements from index on up by one.
+		/// </summary>
+		public void Insert(int index, T value)
+		{
+			Resize(Size + 1);
+			new Span<T>(Data + index, Size - 1 - index).CopyTo(new Span<T>(Data + index + 1, Size - 1 - index));
+			Data[index] = value;
+		}
 	}
 
 	/// <summary>
