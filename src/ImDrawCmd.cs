@@ -67,13 +67,12 @@ namespace Moon.DearImgui
         public Int32 UserCallbackDataOffset;
         
         /// <summary>
-        /// As declared here, this always returns the default texture ID instead of reading
-        /// TextureId.
+        /// The texture this command draws with, as TextureId holds it.
         /// </summary>
         public readonly ImTextureID GetTexID()
         {
             
-            return default(ImTextureID);
+            return TextureId;
         }
     }
 }

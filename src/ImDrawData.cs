@@ -65,20 +65,44 @@ namespace Moon.DearImgui
         /// </summary>
         public void AddDrawList(ImDrawList* draw_list)
         {
-            
+            CmdLists.PushBack(draw_list);
+            CmdListsCount++;
+            TotalVtxCount += draw_list->VtxBuffer.Size;
+            TotalIdxCount += draw_list->IdxBuffer.Size;
         }
         
         public void Clear()
         {
-            
+            Valid = false;
+            CmdListsCount = TotalIdxCount = TotalVtxCount = 0;
+            // The lists belong to their owners, so only the vector of pointers is emptied.
+            CmdLists.Resize(0);
+            DisplayPos = DisplaySize = FramebufferScale = Vector2.zero;
+            OwnerViewport = null;
         }
         
         /// <summary>
-        /// Like the other methods here, this body is empty and changes no fields.
+        /// Expands every list's indexed triangles into plain vertices, three per triangle, and
+        /// empties its index buffer.
         /// </summary>
         public void DeIndexAllBuffers()
         {
-            
+            TotalVtxCount = TotalIdxCount = 0;
+            for (int i = 0; i < CmdListsCount; i++)
+            {
+                ImDrawList* list = CmdLists.Data[i];
+                if (list->IdxBuffer.Size != 0)
+                {
+                    var vertices = new ImVector<ImDrawVert>();
+                    vertices.Resize(list->IdxBuffer.Size);
+                    for (int j = 0; j < list->IdxBuffer.Size; j++)
+                        vertices.Data[j] = list->VtxBuffer.Data[list->IdxBuffer.Data[j].V];
+                    list->VtxBuffer.Clear();
+                    list->VtxBuffer = vertices;
+                    list->IdxBuffer.Resize(0);
+                }
+                TotalVtxCount += list->VtxBuffer.Size;
+            }
         }
         /// <summary>
         ///  Scale and translate while preserving "empty" clip rectangles.
@@ -86,7 +110,15 @@ namespace Moon.DearImgui
         
         public void ScaleClipRects(Vector2 fb_scale)
         {
-            
+            for (int i = 0; i < CmdListsCount; i++)
+            {
+                ImDrawList* list = CmdLists.Data[i];
+                for (int j = 0; j < list->CmdBuffer.Size; j++)
+                {
+                    ref Vector4 clip = ref list->CmdBuffer.Data[j].ClipRect;
+                    clip = new Vector4(clip.x * fb_scale.x, clip.y * fb_scale.y, clip.z * fb_scale.x, clip.w * fb_scale.y);
+                }
+            }
         }
     }
 }

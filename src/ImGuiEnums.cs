@@ -19,7 +19,11 @@ namespace Moon.DearImgui
     [Flags]
     public enum ImGuiDockNodeFlags
     {
-        None = 0
+        None = 0,
+        DockSpace = 1 << 10,
+        CentralNode = 1 << 11,
+        NoTabBar = 1 << 12,
+        HiddenTabBar = 1 << 13
     }
 
     public enum ImGuiDockNodeState { }

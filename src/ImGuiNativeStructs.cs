@@ -104,9 +104,25 @@ namespace Moon.DearImgui
 		public int ItemsCount;
 	}
 
+	/// <summary>
+	/// A draw list's command, index and vertex buffers, at their native offsets; the rest of the
+	/// native draw list is reached only by native code.
+	/// </summary>
+	[StructLayout(LayoutKind.Explicit)]
+	public struct ImDrawList
+	{
+		[FieldOffset(0x0)]
+		public ImVector<ImDrawCmd> CmdBuffer;
+
+		[FieldOffset(0x10)]
+		public ImVector<ImDrawIdx> IdxBuffer;
+
+		[FieldOffset(0x20)]
+		public ImVector<ImDrawVert> VtxBuffer;
+	}
+
 	// Native structs that the library reaches only through pointers or as vector elements.
 
-	public struct ImDrawList { }
 	public struct ImFontAtlas { }
 	public struct ImGuiWindow { }
 	public struct ImGuiViewport { }

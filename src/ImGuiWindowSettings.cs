@@ -51,8 +51,9 @@ namespace Moon.DearImgui
 		public bool WantDelete;
 
 		/// <summary>
-		/// Always null; callers must not read a name from it.
+		/// The NUL-terminated name that native code stores right after the struct, so it is valid
+		/// only for a record that native code allocated with its name.
 		/// </summary>
-		public unsafe byte* GetName() { return null; }
+		public unsafe byte* GetName() { fixed (ImGuiWindowSettings* self = &this) return (byte*)(self + 1); }
 	}
 }

@@ -57,6 +57,8 @@ namespace Moon.DearImgui
 			new Span<T>(Data + index, Size - 1 - index).CopyTo(new Span<T>(Data + index + 1, Size - 1 - index));
 			Data[index] = value;
 		}
+
+		public void PushBack(T value) => Insert(Size, value);
 	}
 
 	/// <summary>
