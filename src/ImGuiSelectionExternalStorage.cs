@@ -28,6 +28,7 @@ public struct ImGuiSelectionExternalStorage
     [Il2CppDummyDll.AddressAttribute(RVA = "0xA0FDD0", Offset = "0xA0EBD0", VA = "0x180A0FDD0")]
     public unsafe void ApplyRequests(ImGuiMultiSelectIO* ms_io)
     {
+        // The adapter takes the native one-byte bool, so selected is passed as a byte.
         var setItemSelected = (delegate* unmanaged[Cdecl]<ImGuiSelectionExternalStorage*, int, byte, void>)AdapterSetItemSelected;
         fixed (ImGuiSelectionExternalStorage* self = &this)
             for (int r = 0; r < ms_io->Requests.Size; r++)
