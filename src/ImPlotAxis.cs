@@ -112,6 +112,7 @@ namespace Moon.DearImgui
         /// </summary>
         [Preserve]
         [DllImport("cimgui_impl", ExactSpelling = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ImPlotAxis_CanInitFit")]
+        [return: MarshalAs(UnmanagedType.I1)]
         private extern static bool CanInitFit(ImPlotAxis* _self);
 
         /// <summary>
@@ -207,6 +208,7 @@ namespace Moon.DearImgui
         /// </summary>
         [Preserve]
         [DllImport("cimgui_impl", ExactSpelling = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ImPlotAxis_HasGridLines")]
+        [return: MarshalAs(UnmanagedType.I1)]
         private extern static bool HasGridLines(ImPlotAxis* _self);
 
         [Preserve]
@@ -224,6 +226,7 @@ namespace Moon.DearImgui
         /// </summary>
         [Preserve]
         [DllImport("cimgui_impl", ExactSpelling = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ImPlotAxis_HasLabel")]
+        [return: MarshalAs(UnmanagedType.I1)]
         private extern static bool HasLabel(ImPlotAxis* _self);
 
         [Preserve]
@@ -241,6 +244,7 @@ namespace Moon.DearImgui
         /// </summary>
         [Preserve]
         [DllImport("cimgui_impl", ExactSpelling = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ImPlotAxis_HasMenus")]
+        [return: MarshalAs(UnmanagedType.I1)]
         private extern static bool HasMenus(ImPlotAxis* _self);
 
         [Preserve]
@@ -258,6 +262,7 @@ namespace Moon.DearImgui
         /// </summary>
         [Preserve]
         [DllImport("cimgui_impl", ExactSpelling = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ImPlotAxis_HasTickLabels")]
+        [return: MarshalAs(UnmanagedType.I1)]
         private extern static bool HasTickLabels(ImPlotAxis* _self);
 
         [Preserve]
@@ -275,6 +280,7 @@ namespace Moon.DearImgui
         /// </summary>
         [Preserve]
         [DllImport("cimgui_impl", ExactSpelling = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ImPlotAxis_HasTickMarks")]
+        [return: MarshalAs(UnmanagedType.I1)]
         private extern static bool HasTickMarks(ImPlotAxis* _self);
 
         [Preserve]
@@ -292,6 +298,7 @@ namespace Moon.DearImgui
         /// </summary>
         [Preserve]
         [DllImport("cimgui_impl", ExactSpelling = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ImPlotAxis_IsAutoFitting")]
+        [return: MarshalAs(UnmanagedType.I1)]
         private extern static bool IsAutoFitting(ImPlotAxis* _self);
 
         [Preserve]
@@ -309,6 +316,7 @@ namespace Moon.DearImgui
         /// </summary>
         [Preserve]
         [DllImport("cimgui_impl", ExactSpelling = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ImPlotAxis_IsForeground")]
+        [return: MarshalAs(UnmanagedType.I1)]
         private extern static bool IsForeground(ImPlotAxis* _self);
 
         [Preserve]
@@ -326,6 +334,7 @@ namespace Moon.DearImgui
         /// </summary>
         [Preserve]
         [DllImport("cimgui_impl", ExactSpelling = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ImPlotAxis_IsInputLocked")]
+        [return: MarshalAs(UnmanagedType.I1)]
         private extern static bool IsInputLocked(ImPlotAxis* _self);
 
         [Preserve]
@@ -343,6 +352,7 @@ namespace Moon.DearImgui
         /// </summary>
         [Preserve]
         [DllImport("cimgui_impl", ExactSpelling = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ImPlotAxis_IsInputLockedMax")]
+        [return: MarshalAs(UnmanagedType.I1)]
         private extern static bool IsInputLockedMax(ImPlotAxis* _self);
 
         [Preserve]
@@ -360,6 +370,7 @@ namespace Moon.DearImgui
         /// </summary>
         [Preserve]
         [DllImport("cimgui_impl", ExactSpelling = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ImPlotAxis_IsInputLockedMin")]
+        [return: MarshalAs(UnmanagedType.I1)]
         private extern static bool IsInputLockedMin(ImPlotAxis* _self);
 
         [Preserve]
@@ -377,6 +388,7 @@ namespace Moon.DearImgui
         /// </summary>
         [Preserve]
         [DllImport("cimgui_impl", ExactSpelling = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ImPlotAxis_IsInverted")]
+        [return: MarshalAs(UnmanagedType.I1)]
         private extern static bool IsInverted(ImPlotAxis* _self);
 
         [Preserve]
@@ -394,6 +406,7 @@ namespace Moon.DearImgui
         /// </summary>
         [Preserve]
         [DllImport("cimgui_impl", ExactSpelling = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ImPlotAxis_IsLocked")]
+        [return: MarshalAs(UnmanagedType.I1)]
         private extern static bool IsLocked(ImPlotAxis* _self);
 
         [Preserve]
@@ -411,6 +424,7 @@ namespace Moon.DearImgui
         /// </summary>
         [Preserve]
         [DllImport("cimgui_impl", ExactSpelling = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ImPlotAxis_IsLockedMax")]
+        [return: MarshalAs(UnmanagedType.I1)]
         private extern static bool IsLockedMax(ImPlotAxis* _self);
 
         [Preserve]
@@ -428,6 +442,7 @@ namespace Moon.DearImgui
         /// </summary>
         [Preserve]
         [DllImport("cimgui_impl", ExactSpelling = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ImPlotAxis_IsLockedMin")]
+        [return: MarshalAs(UnmanagedType.I1)]
         private extern static bool IsLockedMin(ImPlotAxis* _self);
 
         [Preserve]
@@ -445,6 +460,7 @@ namespace Moon.DearImgui
         /// </summary>
         [Preserve]
         [DllImport("cimgui_impl", ExactSpelling = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ImPlotAxis_IsOpposite")]
+        [return: MarshalAs(UnmanagedType.I1)]
         private extern static bool IsOpposite(ImPlotAxis* _self);
 
         [Preserve]
@@ -462,6 +478,7 @@ namespace Moon.DearImgui
         /// </summary>
         [Preserve]
         [DllImport("cimgui_impl", ExactSpelling = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ImPlotAxis_IsPanLocked")]
+        [return: MarshalAs(UnmanagedType.I1)]
         private extern static bool IsPanLocked(ImPlotAxis* _self, [MarshalAs(UnmanagedType.I1)] bool increasing);
 
         /// <summary>
@@ -483,6 +500,7 @@ namespace Moon.DearImgui
         /// </summary>
         [Preserve]
         [DllImport("cimgui_impl", ExactSpelling = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ImPlotAxis_IsRangeLocked")]
+        [return: MarshalAs(UnmanagedType.I1)]
         private extern static bool IsRangeLocked(ImPlotAxis* _self);
 
         [Preserve]
@@ -627,6 +645,7 @@ namespace Moon.DearImgui
         /// </summary>
         [Preserve]
         [DllImport("cimgui_impl", ExactSpelling = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ImPlotAxis_SetMax")]
+        [return: MarshalAs(UnmanagedType.I1)]
         private extern static bool SetMax(ImPlotAxis* _self, double _max, [MarshalAs(UnmanagedType.I1)] bool force);
 
         /// <summary>
@@ -648,6 +667,7 @@ namespace Moon.DearImgui
         /// </summary>
         [Preserve]
         [DllImport("cimgui_impl", ExactSpelling = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ImPlotAxis_SetMin")]
+        [return: MarshalAs(UnmanagedType.I1)]
         private extern static bool SetMin(ImPlotAxis* _self, double _min, [MarshalAs(UnmanagedType.I1)] bool force);
 
         [Preserve]
@@ -685,7 +705,7 @@ namespace Moon.DearImgui
         /// <para>Original C++ signature: void SetRange(double v1, double v2)</para>
         /// </summary>
         [Preserve]
-        [DllImport("cimgui_impl", ExactSpelling = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ImPlotAxis_SetRange_doubl")]
+        [DllImport("cimgui_impl", ExactSpelling = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ImPlotAxis_SetRange_double")]
         private extern static void SetRange(ImPlotAxis* _self, double v1, double v2);
 
         [Preserve]
@@ -720,6 +740,7 @@ namespace Moon.DearImgui
         /// </summary>
         [Preserve]
         [DllImport("cimgui_impl", ExactSpelling = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ImPlotAxis_WillRender")]
+        [return: MarshalAs(UnmanagedType.I1)]
         private extern static bool WillRender(ImPlotAxis* _self);
 
         [Preserve]

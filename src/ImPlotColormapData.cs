@@ -207,6 +207,7 @@ namespace Moon.DearImgui
         /// </summary>
         [Preserve]
         [DllImport("cimgui_impl", ExactSpelling = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "ImPlotColormapData_IsQual")]
+        [return: MarshalAs(UnmanagedType.I1)]
         private extern static bool IsQual(ImPlotColormapData* _self, ImPlotColormap cmap);
 
         [Preserve]

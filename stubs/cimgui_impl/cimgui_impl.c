@@ -4,7 +4,7 @@
  * call through DllImport. It is written from those callers (the wrapper names, the C++ signatures
  * in their comments and the struct fields with their offsets) and does the work on the structs it
  * is handed; it keeps no pointer to them after returning. Vector memory comes from malloc/realloc.
- * Functions that answer a question return a 4-byte int 0/1, since the C# externs read a 4-byte BOOL.
+ * Functions that answer a question return a C bool, which the C# externs read as one byte.
  * The normal build compiles this file into libcimgui_impl.so (see src/Moon.DearImgui.csproj).
  */
 #include <float.h>
@@ -189,31 +189,31 @@ static ImPlotTime time_from_double(double t)
 
 EXPORT void ImPlotAxis_UpdateTransformCache(ImPlotAxis* self);
 
-EXPORT int ImPlotAxis_IsRangeLocked(ImPlotAxis* self) { return self->HasRange && self->RangeCond == ImPlotCond_Always; }
-EXPORT int ImPlotAxis_IsLockedMin(ImPlotAxis* self) { return ImPlotAxis_IsRangeLocked(self) || has_flag(self, ImPlotAxisFlags_LockMin); }
-EXPORT int ImPlotAxis_IsLockedMax(ImPlotAxis* self) { return ImPlotAxis_IsRangeLocked(self) || has_flag(self, ImPlotAxisFlags_LockMax); }
-EXPORT int ImPlotAxis_IsLocked(ImPlotAxis* self) { return ImPlotAxis_IsLockedMin(self) && ImPlotAxis_IsLockedMax(self); }
-EXPORT int ImPlotAxis_IsAutoFitting(ImPlotAxis* self) { return has_flag(self, ImPlotAxisFlags_AutoFit); }
-EXPORT int ImPlotAxis_IsInputLockedMin(ImPlotAxis* self) { return ImPlotAxis_IsLockedMin(self) || ImPlotAxis_IsAutoFitting(self); }
-EXPORT int ImPlotAxis_IsInputLockedMax(ImPlotAxis* self) { return ImPlotAxis_IsLockedMax(self) || ImPlotAxis_IsAutoFitting(self); }
-EXPORT int ImPlotAxis_IsInputLocked(ImPlotAxis* self) { return ImPlotAxis_IsLocked(self) || ImPlotAxis_IsAutoFitting(self); }
-EXPORT int ImPlotAxis_IsInverted(ImPlotAxis* self) { return has_flag(self, ImPlotAxisFlags_Invert); }
-EXPORT int ImPlotAxis_IsOpposite(ImPlotAxis* self) { return has_flag(self, ImPlotAxisFlags_Opposite); }
-EXPORT int ImPlotAxis_IsForeground(ImPlotAxis* self) { return has_flag(self, ImPlotAxisFlags_Foreground); }
+EXPORT bool ImPlotAxis_IsRangeLocked(ImPlotAxis* self) { return self->HasRange && self->RangeCond == ImPlotCond_Always; }
+EXPORT bool ImPlotAxis_IsLockedMin(ImPlotAxis* self) { return ImPlotAxis_IsRangeLocked(self) || has_flag(self, ImPlotAxisFlags_LockMin); }
+EXPORT bool ImPlotAxis_IsLockedMax(ImPlotAxis* self) { return ImPlotAxis_IsRangeLocked(self) || has_flag(self, ImPlotAxisFlags_LockMax); }
+EXPORT bool ImPlotAxis_IsLocked(ImPlotAxis* self) { return ImPlotAxis_IsLockedMin(self) && ImPlotAxis_IsLockedMax(self); }
+EXPORT bool ImPlotAxis_IsAutoFitting(ImPlotAxis* self) { return has_flag(self, ImPlotAxisFlags_AutoFit); }
+EXPORT bool ImPlotAxis_IsInputLockedMin(ImPlotAxis* self) { return ImPlotAxis_IsLockedMin(self) || ImPlotAxis_IsAutoFitting(self); }
+EXPORT bool ImPlotAxis_IsInputLockedMax(ImPlotAxis* self) { return ImPlotAxis_IsLockedMax(self) || ImPlotAxis_IsAutoFitting(self); }
+EXPORT bool ImPlotAxis_IsInputLocked(ImPlotAxis* self) { return ImPlotAxis_IsLocked(self) || ImPlotAxis_IsAutoFitting(self); }
+EXPORT bool ImPlotAxis_IsInverted(ImPlotAxis* self) { return has_flag(self, ImPlotAxisFlags_Invert); }
+EXPORT bool ImPlotAxis_IsOpposite(ImPlotAxis* self) { return has_flag(self, ImPlotAxisFlags_Opposite); }
+EXPORT bool ImPlotAxis_IsForeground(ImPlotAxis* self) { return has_flag(self, ImPlotAxisFlags_Foreground); }
 /* A label needs both its text (LabelOffset -1 means none) and no NoLabel flag. */
-EXPORT int ImPlotAxis_HasLabel(ImPlotAxis* self) { return self->LabelOffset != -1 && !has_flag(self, ImPlotAxisFlags_NoLabel); }
-EXPORT int ImPlotAxis_HasGridLines(ImPlotAxis* self) { return !has_flag(self, ImPlotAxisFlags_NoGridLines); }
-EXPORT int ImPlotAxis_HasTickLabels(ImPlotAxis* self) { return !has_flag(self, ImPlotAxisFlags_NoTickLabels); }
-EXPORT int ImPlotAxis_HasTickMarks(ImPlotAxis* self) { return !has_flag(self, ImPlotAxisFlags_NoTickMarks); }
-EXPORT int ImPlotAxis_HasMenus(ImPlotAxis* self) { return !has_flag(self, ImPlotAxisFlags_NoMenus); }
+EXPORT bool ImPlotAxis_HasLabel(ImPlotAxis* self) { return self->LabelOffset != -1 && !has_flag(self, ImPlotAxisFlags_NoLabel); }
+EXPORT bool ImPlotAxis_HasGridLines(ImPlotAxis* self) { return !has_flag(self, ImPlotAxisFlags_NoGridLines); }
+EXPORT bool ImPlotAxis_HasTickLabels(ImPlotAxis* self) { return !has_flag(self, ImPlotAxisFlags_NoTickLabels); }
+EXPORT bool ImPlotAxis_HasTickMarks(ImPlotAxis* self) { return !has_flag(self, ImPlotAxisFlags_NoTickMarks); }
+EXPORT bool ImPlotAxis_HasMenus(ImPlotAxis* self) { return !has_flag(self, ImPlotAxisFlags_NoMenus); }
 
-EXPORT int ImPlotAxis_WillRender(ImPlotAxis* self)
+EXPORT bool ImPlotAxis_WillRender(ImPlotAxis* self)
 {
     return self->Enabled && (ImPlotAxis_HasGridLines(self) || ImPlotAxis_HasTickLabels(self) || ImPlotAxis_HasTickMarks(self));
 }
 
 /* An axis fits itself to its data on the first frame unless it has a range or a link to follow. */
-EXPORT int ImPlotAxis_CanInitFit(ImPlotAxis* self)
+EXPORT bool ImPlotAxis_CanInitFit(ImPlotAxis* self)
 {
     return !has_flag(self, ImPlotAxisFlags_NoInitialFit) && !self->HasRange && !self->LinkedMin && !self->LinkedMax;
 }
@@ -223,7 +223,7 @@ EXPORT int ImPlotAxis_CanInitFit(ImPlotAxis* self)
  * moves, so it is locked only when both are. It is also locked when the range already touches the
  * constraint on the side it would move towards.
  */
-EXPORT int ImPlotAxis_IsPanLocked(ImPlotAxis* self, bool increasing)
+EXPORT bool ImPlotAxis_IsPanLocked(ImPlotAxis* self, bool increasing)
 {
     if (has_flag(self, ImPlotAxisFlags_PanStretch))
         return ImPlotAxis_IsInputLocked(self);
@@ -275,7 +275,7 @@ EXPORT void ImPlotAxis_Constrain(ImPlotAxis* self)
  * ConstraintRange and moved so that the span stays within ConstraintZoom; an end that would cross
  * the other is refused.
  */
-EXPORT int ImPlotAxis_SetMin(ImPlotAxis* self, double _min, bool force)
+EXPORT bool ImPlotAxis_SetMin(ImPlotAxis* self, double _min, bool force)
 {
     if (!force && ImPlotAxis_IsLockedMin(self))
         return 0;
@@ -295,7 +295,7 @@ EXPORT int ImPlotAxis_SetMin(ImPlotAxis* self, double _min, bool force)
     return 1;
 }
 
-EXPORT int ImPlotAxis_SetMax(ImPlotAxis* self, double _max, bool force)
+EXPORT bool ImPlotAxis_SetMax(ImPlotAxis* self, double _max, bool force)
 {
     if (!force && ImPlotAxis_IsLockedMax(self))
         return 0;
@@ -316,7 +316,7 @@ EXPORT int ImPlotAxis_SetMax(ImPlotAxis* self, double _max, bool force)
 }
 
 /* Sets both ends at once, in either order, then constrains them; locks do not apply here. */
-EXPORT void ImPlotAxis_SetRange_doubl(ImPlotAxis* self, double v1, double v2)
+EXPORT void ImPlotAxis_SetRange_double(ImPlotAxis* self, double v1, double v2)
 {
     self->Range.Min = v1 < v2 ? v1 : v2;
     self->Range.Max = v1 < v2 ? v2 : v1;
@@ -328,7 +328,7 @@ EXPORT void ImPlotAxis_SetRange_doubl(ImPlotAxis* self, double v1, double v2)
 
 EXPORT void ImPlotAxis_SetRange_PlotRange(ImPlotAxis* self, const ImPlotRange* range)
 {
-    ImPlotAxis_SetRange_doubl(self, range->Min, range->Max);
+    ImPlotAxis_SetRange_double(self, range->Min, range->Max);
 }
 
 /* Resizes the range to unit_per_pix times the pixel span, growing or shrinking the free ends. */
@@ -339,11 +339,11 @@ EXPORT void ImPlotAxis_SetAspect(ImPlotAxis* self, double unit_per_pix)
     if (lock_min && lock_max)
         return;
     if (lock_min)
-        ImPlotAxis_SetRange_doubl(self, self->Range.Min, self->Range.Max + 2 * delta);
+        ImPlotAxis_SetRange_double(self, self->Range.Min, self->Range.Max + 2 * delta);
     else if (lock_max)
-        ImPlotAxis_SetRange_doubl(self, self->Range.Min - 2 * delta, self->Range.Max);
+        ImPlotAxis_SetRange_double(self, self->Range.Min - 2 * delta, self->Range.Max);
     else
-        ImPlotAxis_SetRange_doubl(self, self->Range.Min - delta, self->Range.Max + delta);
+        ImPlotAxis_SetRange_double(self, self->Range.Min - delta, self->Range.Max + delta);
 }
 
 /* Widens FitExtents to take v, when v is finite and inside ConstraintRange. */
@@ -399,7 +399,7 @@ EXPORT void ImPlotAxis_PushLinks(ImPlotAxis* self)
 EXPORT void ImPlotAxis_PullLinks(ImPlotAxis* self)
 {
     if (self->LinkedMin && self->LinkedMax)
-        ImPlotAxis_SetRange_doubl(self, *self->LinkedMin, *self->LinkedMax);
+        ImPlotAxis_SetRange_double(self, *self->LinkedMin, *self->LinkedMax);
     else if (self->LinkedMin)
         ImPlotAxis_SetMin(self, *self->LinkedMin, true);
     else if (self->LinkedMax)
@@ -473,7 +473,7 @@ EXPORT uint32_t ImPlotColormapData_GetKeyColor(ImPlotColormapData* self, int cma
 EXPORT int ImPlotColormapData_GetTableSize(ImPlotColormapData* self, int cmap) { return self->TableSizes.Data[cmap]; }
 EXPORT const uint32_t* ImPlotColormapData_GetTable(ImPlotColormapData* self, int cmap) { return &self->Tables.Data[self->TableOffsets.Data[cmap]]; }
 EXPORT uint32_t ImPlotColormapData_GetTableColor(ImPlotColormapData* self, int cmap, int idx) { return ImPlotColormapData_GetTable(self, cmap)[idx]; }
-EXPORT int ImPlotColormapData_IsQual(ImPlotColormapData* self, int cmap) { return self->Quals.Data[cmap]; }
+EXPORT bool ImPlotColormapData_IsQual(ImPlotColormapData* self, int cmap) { return self->Quals.Data[cmap]; }
 
 EXPORT const char* ImPlotColormapData_GetName(ImPlotColormapData* self, int cmap)
 {
