@@ -24,7 +24,8 @@ namespace Moon.DearImgui
         private static readonly Random s_random = new Random();
         private static int s_leased;
         /// <summary>
-        /// Counts slack frames in a row; any frame that leases a container resets it.
+        /// Counts slack frames in a row; any frame that leases at least one in c_maximumSlack
+        /// containers resets it.
         /// </summary>
         private static int s_consecutiveFramesWithSlack = 0;
 
@@ -73,15 +74,14 @@ namespace Moon.DearImgui
         }
 
         /// <summary>
-        /// When nothing has been leased for c_shrinkAfterFrameCount frames in a row, every native
-        /// buffer is freed. The count must hit the constant exactly, and it is reset right after.
+        /// When fewer than one in c_maximumSlack containers has been leased for
+        /// c_shrinkAfterFrameCount frames in a row, every native buffer is freed. The count must
+        /// hit the constant exactly, and it is reset right after.
         /// </summary>
         public static void Release()
         {
             //check if we should release caches
-            if (s_leased > 0)
-                s_consecutiveFramesWithSlack = 0;
-            else if (s_leased * c_maximumSlack < s_allContainers.Count)
+            if (s_leased * c_maximumSlack < s_allContainers.Count)
                 s_consecutiveFramesWithSlack++;
             else
                 s_consecutiveFramesWithSlack = 0;

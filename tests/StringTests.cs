@@ -109,6 +109,22 @@ namespace Moon.DearImgui.Tests
             CStrPool.Release();
             Assert.True(first.Data == null);
             Assert.NotSame(first, CStrPool.Get());
+
+            // After a peak of 17, frames that lease one container still count as slack.
+            CStrPool.ReuseAll();
+            for (int i = 0; i < 16; i++)
+                CStrPool.Get();
+            CStrContainer peak = CStrPool.Get();
+            peak.AppendStr("peak");
+            for (int frame = 0; frame < 60; frame++)
+            {
+                CStrPool.Release();
+                Assert.True(peak.Data != null);
+                CStrPool.ReuseAll();
+                CStrPool.Get();
+            }
+            CStrPool.Release();
+            Assert.True(peak.Data == null);
         }
 
         [Fact]
