@@ -137,7 +137,7 @@ public sealed class CStrContainer : IDisposable
 		*(this.Data + num - 1) = (byte)0;
 		return this.Data;
 	}
-	public override unsafe string ToString() => CStrContainer.Encoding.GetString(this.Data, (int)this.Length);
+	public override unsafe string ToString() => this.Data == null ? string.Empty : CStrContainer.Encoding.GetString(this.Data, (int)this.Length);
 	/// <summary>
 	/// Does not write a terminator. Call C() before passing the buffer to native code.
 	/// </summary>
