@@ -1,6 +1,6 @@
-// Stand-in for the generated native layer (M.ImGui) that ImGui.2.cs calls. It stands in for the
-// native Dear ImGui engine, which holds the context these pointers would point into; no engine and
-// no context exist here, so each call returns a null pointer.
+// Stand-in for the generated native layer (M.ImGui) that ImGui.GetInput.cs calls. It stands in for
+// the native Dear ImGui engine, which holds the context these pointers would point into; no engine
+// and no context exist here, so each call returns a null pointer.
 using Moon.DearImgui;
 
 namespace CppSharp.Generated
