@@ -4,7 +4,7 @@ namespace Moon.DearImgui
 {
     #region - ImArray -
 
-    #region [0-uint-correctsize] -- ImArray_Bool_5.cs --
+    #region ImArray_Bool_5
     /// <summary>
     /// Explicit offsets pin each element one byte apart, so this matches a native bool[5] laid out
     /// with one byte per bool. Changing or reordering an offset shifts every field after it in the
@@ -21,7 +21,7 @@ namespace Moon.DearImgui
     }
     #endregion
 
-    #region [0-uint-correctsize] -- ImArray_Bool_6.cs --
+    #region ImArray_Bool_6
     /// <summary>
     /// Same one-byte-per-element layout as the five-element version, sized for a native bool[6].
     /// Element count must equal the native array length.
@@ -38,7 +38,7 @@ namespace Moon.DearImgui
     }
     #endregion
 
-    #region [0-uint-correctsize] -- ImArray_Byte_16.cs --
+    #region ImArray_Byte_16
     /// <summary>
     /// Sixteen consecutive bytes mirroring a native fixed byte array. Fields are named by index so
     /// E0 sits at offset 0 and E15 at offset 15.
@@ -65,7 +65,7 @@ namespace Moon.DearImgui
     }
     #endregion
 
-    #region [0-uint-correctsize] -- ImArray_Byte_2.cs --
+    #region ImArray_Byte_2
     /// <summary>
     /// Two-byte native array. Keep the offsets contiguous and starting at zero.
     /// </summary>

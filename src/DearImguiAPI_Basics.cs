@@ -2,7 +2,7 @@ namespace Moon.DearImgui
 {
     #region -- Internal ImGui types --
 
-    #region [0-uint-correctsize] -- ImS32.cs --
+    #region ImS32
     /// <summary>
     /// Single-field wrapper, so its size and layout are those of the int it holds. Both conversions
     /// are explicit, so a raw int never silently becomes an ImS32 or the reverse.
@@ -27,7 +27,7 @@ namespace Moon.DearImgui
     }
     #endregion
 
-    #region [0-uint-correctsize] -- ImS64.cs --
+    #region ImS64
     /// <summary>
     /// Carries a 64-bit signed value. The conversions only rewrap the field and never check or
     /// alter the value.
@@ -52,7 +52,7 @@ namespace Moon.DearImgui
     }
     #endregion
 
-    #region [0-uint-correctsize] -- ImS8.cs --
+    #region ImS8
     /// <summary>
     /// Wraps an sbyte, so the valid range is -128 to 127. Any narrowing from a wider integer
     /// happens in the caller before conversion.
@@ -77,7 +77,7 @@ namespace Moon.DearImgui
     }
     #endregion
 
-    #region [0-uint-correctsize] -- ImStbTexteditState.cs --
+    #region ImStbTexteditState
     /// <summary>
     /// Wraps an opaque editor-state struct rather than a number. Its size is whatever
     /// ImOpaque_ImStb__STB_TexteditState occupies, so any change there changes this type too.
@@ -102,7 +102,7 @@ namespace Moon.DearImgui
     }
     #endregion
 
-    #region [0-uint-correctsize] -- ImTextureID.cs --
+    #region ImTextureID
     /// <summary>
     /// Texture handle held as a 64-bit unsigned value. A native pointer-sized handle fits only on
     /// platforms where pointers are at most 64 bits.
@@ -127,7 +127,7 @@ namespace Moon.DearImgui
     }
     #endregion
 
-    #region [0-uint-correctsize] -- ImU16.cs --
+    #region ImU16
     /// <summary>
     /// Unsigned 16-bit wrapper, range 0 to 65535.
     /// </summary>
@@ -151,7 +151,7 @@ namespace Moon.DearImgui
     }
     #endregion
 
-    #region [0-uint-correctsize] -- ImU32.cs --
+    #region ImU32
     /// <summary>
     /// Unsigned 32-bit wrapper. Packed colour values also travel through this type unchanged.
     /// </summary>
@@ -175,7 +175,7 @@ namespace Moon.DearImgui
     }
     #endregion
 
-    #region [0-uint-correctsize] -- ImU64.cs --
+    #region ImU64
     /// <summary>
     /// Same 64-bit unsigned storage as ImTextureID, yet kept as a separate type so the two cannot
     /// be passed for each other without an explicit conversion.
@@ -200,7 +200,7 @@ namespace Moon.DearImgui
     }
     #endregion
 
-    #region [0-uint-correctsize] -- ImU8.cs --
+    #region ImU8
     /// <summary>
     /// Unsigned 8-bit wrapper, range 0 to 255.
     /// </summary>
@@ -224,7 +224,7 @@ namespace Moon.DearImgui
     }
     #endregion
 
-    #region [0-uint-correctsize] -- ImWchar.cs --
+    #region ImWchar
     /// <summary>
     /// Character type built on ImWchar16, so one value holds one 16-bit code unit. Characters above
     /// 0xFFFF cannot fit here and need ImWchar32.
@@ -249,7 +249,7 @@ namespace Moon.DearImgui
     }
     #endregion
 
-    #region [0-uint-correctsize] -- ImWchar16.cs --
+    #region ImWchar16
     /// <summary>
     /// One UTF-16 code unit stored as a ushort.
     /// </summary>
@@ -273,7 +273,7 @@ namespace Moon.DearImgui
     }
     #endregion
 
-    #region [0-uint-correctsize] -- ImWchar32.cs --
+    #region ImWchar32
     /// <summary>
     /// 32-bit character value, wide enough for any Unicode code point.
     /// </summary>
@@ -297,7 +297,7 @@ namespace Moon.DearImgui
     }
     #endregion
 
-    #region [0-uint-correctsize] -- time_t.cs --
+    #region time_t
     /// <summary>
     /// Time value kept as a 64-bit signed integer. The wrapper imposes no epoch or unit.
     /// </summary>

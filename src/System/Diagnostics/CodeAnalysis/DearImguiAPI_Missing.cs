@@ -3,7 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace System.Diagnostics.CodeAnalysis
 {
-    #region [0-unknow-correctsize] -- MemberNotNullAttribute.cs --
+    #region MemberNotNullAttribute
     /// <summary>
     /// Declared in the framework namespace so the compiler finds it by name when the runtime lacks
     /// it. It is internal so it does not clash with another assembly's copy.
@@ -18,7 +18,7 @@ namespace System.Diagnostics.CodeAnalysis
     }
     #endregion
 
-    #region [0-unknow-correctsize] -- MemberNotNullWhenAttribute.cs --
+    #region MemberNotNullWhenAttribute
     /// <summary>
     /// Lets the compiler treat the listed members as non-null only when the method returns
     /// ReturnValue.
@@ -34,7 +34,7 @@ namespace System.Diagnostics.CodeAnalysis
 
 namespace System.Runtime.CompilerServices
 {
-    #region [0-unknow-correctsize] -- CompilerFeatureRequiredAttribute.cs --
+    #region CompilerFeatureRequiredAttribute
     /// <summary>
     /// Internal copy of the attribute the compiler emits for ref structs and required members. The
     /// two constants give the feature names it uses.
@@ -49,7 +49,7 @@ namespace System.Runtime.CompilerServices
     }
     #endregion
 
-    #region [0-unknow-correctsize] -- CallerArgumentExpressionAttribute.cs --
+    #region CallerArgumentExpressionAttribute
     /// <summary>
     /// Needed so the compiler will fill in a parameter with the source text of another argument.
     /// </summary>
@@ -60,7 +60,7 @@ namespace System.Runtime.CompilerServices
     }
     #endregion
 
-    #region [0-unknow-correctsize] -- InterpolatedStringHandlerArgumentAttribute.cs --
+    #region InterpolatedStringHandlerArgumentAttribute
     /// <summary>
     /// Names the arguments that are passed to an interpolated string handler's constructor.
     /// </summary>
