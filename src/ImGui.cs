@@ -153,11 +153,9 @@ namespace Moon.DearImgui
         [Address(RVA = "0x9ED8D0", Offset = "0x9EC6D0", VA = "0x1809ED8D0")]
         public static unsafe int FindWindowDisplayIndex(ImGuiWindow* window)
         {
-            // The index is declared first and then set to zero. Zero is also a valid position, so
-            // callers cannot tell "not found" from "first" by this value alone.
-            int result;
-            result = default(int);
-            return result;
+            // The index is always zero. Zero is also a valid position, so callers cannot tell "not
+            // found" from "first" by this value alone.
+            return default(int);
         }
 
         // Token: 0x06000165 RID: 357
@@ -283,9 +281,7 @@ namespace Moon.DearImgui
         {
             // The result is zero regardless of col and alpha_mul. Packed zero has zero in every
             // channel, so anything drawn with it has no alpha.
-            uint result;
-            result = default(uint);
-            return result;
+            return default(uint);
         }
 
         // Token: 0x06000174 RID: 372
@@ -295,9 +291,7 @@ namespace Moon.DearImgui
         {
             // Zero for any Vector4, so components are never packed; a colour of (1,1,1,1) still
             // yields 0.
-            uint result;
-            result = default(uint);
-            return result;
+            return default(uint);
         }
 
         // Token: 0x06000175 RID: 373
@@ -306,9 +300,7 @@ namespace Moon.DearImgui
         public static uint GetColorU32(ImGuiCol idx, float alpha_mul = 1f)
         {
             // Zero for every style index and alpha multiplier.
-            uint result;
-            result = default(uint);
-            return result;
+            return default(uint);
         }
 
         // Token: 0x06000176 RID: 374
@@ -318,9 +310,7 @@ namespace Moon.DearImgui
         {
             // Always zero, which is also the first column. There is no distinct "no columns" value
             // here.
-            int result;
-            result = default(int);
-            return result;
+            return default(int);
         }
 
         // Token: 0x06000177 RID: 375
@@ -330,9 +320,7 @@ namespace Moon.DearImgui
         {
             // Zero for any offset. A later division by this norm, or by a width derived from it,
             // would divide by zero.
-            float result;
-            result = default(float);
-            return result;
+            return default(float);
         }
 
         // Token: 0x06000178 RID: 376
@@ -342,9 +330,7 @@ namespace Moon.DearImgui
         {
             // The default of -1 for column_index is accepted but not read. The result is always
             // zero.
-            float result;
-            result = default(float);
-            return result;
+            return default(float);
         }
 
         // Token: 0x06000179 RID: 377
@@ -354,9 +340,7 @@ namespace Moon.DearImgui
         {
             // Zero for any norm. The offset→norm→offset round trip therefore gives 0, not the
             // starting offset; for example, 0.5 becomes 0.
-            float result;
-            result = default(float);
-            return result;
+            return default(float);
         }
 
         // Token: 0x0600017A RID: 378
@@ -366,9 +350,7 @@ namespace Moon.DearImgui
         {
             // Zero width for every column. Layout that divides space by this width must guard
             // against zero.
-            float result;
-            result = default(float);
-            return result;
+            return default(float);
         }
 
         // Token: 0x0600017B RID: 379
@@ -377,9 +359,7 @@ namespace Moon.DearImgui
         public static int GetColumnsCount()
         {
             // Zero, not one. A loop from 0 while less than this count runs no iterations.
-            int result;
-            result = default(int);
-            return result;
+            return default(int);
         }
 
         // Token: 0x0600017C RID: 380
@@ -473,9 +453,7 @@ namespace Moon.DearImgui
         public static float GetCursorPosX()
         {
             // Always zero.
-            float result;
-            result = default(float);
-            return result;
+            return default(float);
         }
 
         // Token: 0x06000186 RID: 390
@@ -484,9 +462,7 @@ namespace Moon.DearImgui
         public static float GetCursorPosY()
         {
             // Always zero.
-            float result;
-            result = default(float);
-            return result;
+            return default(float);
         }
 
         // Token: 0x06000187 RID: 391
@@ -569,9 +545,7 @@ namespace Moon.DearImgui
         {
             // Zero font size. Line heights derived from it collapse to zero, and any scale
             // computed as size over font size divides by zero.
-            float result;
-            result = default(float);
-            return result;
+            return default(float);
         }
 
         // Token: 0x06000190 RID: 400
@@ -607,9 +581,7 @@ namespace Moon.DearImgui
         public static int GetFrameCount()
         {
             // Always zero. Code that detects a new frame by comparing counts never sees a change.
-            int result;
-            result = default(int);
-            return result;
+            return default(int);
         }
 
         // Token: 0x06000194 RID: 404
@@ -618,9 +590,7 @@ namespace Moon.DearImgui
         public static float GetFrameHeight()
         {
             // Zero height.
-            float result;
-            result = default(float);
-            return result;
+            return default(float);
         }
 
         // Token: 0x06000195 RID: 405
@@ -629,9 +599,7 @@ namespace Moon.DearImgui
         public static float GetFrameHeightWithSpacing()
         {
             // Zero, so rows laid out by this step all land at the same position.
-            float result;
-            result = default(float);
-            return result;
+            return default(float);
         }
 
         // Token: 0x06000196 RID: 406
@@ -724,9 +692,7 @@ namespace Moon.DearImgui
         public static ImGuiItemFlags GetItemFlags()
         {
             // Default flags value, with no bits set.
-            ImGuiItemFlags result;
-            result = default(ImGuiItemFlags);
-            return result;
+            return default(ImGuiItemFlags);
         }
 
         // Token: 0x060001A0 RID: 416
@@ -772,9 +738,7 @@ namespace Moon.DearImgui
         public static ImGuiItemStatusFlags GetItemStatusFlags()
         {
             // No status bits are set, so hovered, edited and similar checks read false.
-            ImGuiItemStatusFlags result;
-            result = default(ImGuiItemStatusFlags);
-            return result;
+            return default(ImGuiItemStatusFlags);
         }
 
         // Token: 0x060001A5 RID: 421
@@ -848,9 +812,7 @@ namespace Moon.DearImgui
         public static int GetKeyPressedAmount(ImGuiKey key, float repeat_delay, float rate)
         {
             // Zero for any delay and rate, so repeat-driven actions never fire.
-            int result;
-            result = default(int);
-            return result;
+            return default(int);
         }
 
         // Token: 0x060001AD RID: 429
@@ -868,9 +830,7 @@ namespace Moon.DearImgui
         public static int GetMouseClickedCount(ImGuiMouseButton button)
         {
             // Zero clicks for every button, so a double-click test against 2 never passes.
-            int result;
-            result = default(int);
-            return result;
+            return default(int);
         }
 
         // Token: 0x060001AF RID: 431
@@ -879,9 +839,7 @@ namespace Moon.DearImgui
         public static ImGuiMouseCursor GetMouseCursor()
         {
             // Default cursor enum value.
-            ImGuiMouseCursor result;
-            result = default(ImGuiMouseCursor);
-            return result;
+            return default(ImGuiMouseCursor);
         }
 
         // Token: 0x060001B0 RID: 432

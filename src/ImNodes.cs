@@ -102,11 +102,11 @@ namespace Moon.DearImgui
 		/// <summary>
 		/// The optional pointer is never written, and the result is always false.
 		/// </summary>
-		public static unsafe bool IsAnyAttributeActive([Optional] int* attribute_id) { bool a = default(bool); return a; }
+		public static unsafe bool IsAnyAttributeActive([Optional] int* attribute_id) { return default(bool); }
 
-		public static bool IsAttributeActive() { bool a = default(bool); return a; }
+		public static bool IsAttributeActive() { return default(bool); }
 
-		public static bool IsEditorHovered() { bool a = default(bool); return a; }
+		public static bool IsEditorHovered() { return default(bool); }
 
 		/// <summary>
 		/// Always false, and the ref ids keep their incoming values, so link-creation branches
@@ -114,7 +114,7 @@ namespace Moon.DearImgui
 		/// </summary>
 		public static unsafe bool IsLinkCreated(ref int started_at_attribute_id, 
                                                 ref int ended_at_attribute_id, 
-                                                [Optional] bool* created_from_snap) { bool a = default(bool); return a; }
+                                                [Optional] bool* created_from_snap) { return default(bool); }
 
 		/// <summary>
 		/// Same as the two-id overload: false with the ids untouched. The snap flag pointer is
@@ -123,28 +123,28 @@ namespace Moon.DearImgui
 		public static unsafe bool IsLinkCreated(ref int started_at_node_id, 
                                                 ref int started_at_attribute_id, 
                                                 ref int ended_at_node_id, ref int ended_at_attribute_id, 
-                                                [Optional] bool* created_from_snap) { bool a = default(bool); return a; }
+                                                [Optional] bool* created_from_snap) { return default(bool); }
 
-		public static bool IsLinkDestroyed(ref int link_id) { bool a = default(bool); return a; }
+		public static bool IsLinkDestroyed(ref int link_id) { return default(bool); }
 
 		/// <summary>
 		/// Always false, so the optional start pointer and the including_detached_links flag have
 		/// no effect.
 		/// </summary>
 		public static unsafe bool IsLinkDropped([Optional] int* started_at_attribute_id, 
-                                                bool including_detached_links = true) { bool a = default(bool); return a; }
+                                                bool including_detached_links = true) { return default(bool); }
 
-		public static bool IsLinkHovered(ref int link_id) { bool a = default(bool); return a; }
+		public static bool IsLinkHovered(ref int link_id) { return default(bool); }
 
-		public static bool IsLinkSelected(int link_id) { bool a = default(bool); return a; }
+		public static bool IsLinkSelected(int link_id) { return default(bool); }
 
-		public static bool IsLinkStarted(ref int started_at_attribute_id) { bool a = default(bool); return a; }
+		public static bool IsLinkStarted(ref int started_at_attribute_id) { return default(bool); }
 
-		public static bool IsNodeHovered(ref int node_id) { bool a = default(bool); return a; }
+		public static bool IsNodeHovered(ref int node_id) { return default(bool); }
 
-		public static bool IsNodeSelected(int node_id) { bool a = default(bool); return a; }
+		public static bool IsNodeSelected(int node_id) { return default(bool); }
 
-		public static bool IsPinHovered(ref int attribute_id) { bool a = default(bool); return a; }
+		public static bool IsPinHovered(ref int attribute_id) { return default(bool); }
 
 		public static void Link(int id, int start_attribute_id, int end_attribute_id) { }
 
@@ -175,14 +175,14 @@ namespace Moon.DearImgui
 		/// </summary>
 		public static void MiniMap(float minimap_size_fraction = 0.2f) { }
 
-		public static int NumSelectedLinks() { int a = default(int); return a; }
+		public static int NumSelectedLinks() { return default(int); }
 
-		public static int NumSelectedNodes() { int a = default(int); return a; }
+		public static int NumSelectedNodes() { return default(int); }
 
 		/// <summary>
 		/// Always returns index zero for any node id, whatever the pool holds.
 		/// </summary>
-		public static unsafe int ObjectPoolFindOrCreateIndex(ImObjectPool<ImNodeData>* nodes, int node_id) { int a = default(int); return a; }
+		public static unsafe int ObjectPoolFindOrCreateIndex(ImObjectPool<ImNodeData>* nodes, int node_id) { return default(int); }
 
 		public static unsafe void ObjectPoolUpdate(ImObjectPool<ImNodeData>* nodes) { }
 
