@@ -165,7 +165,7 @@ public readonly ref struct ImPlotSource
 
     public static ImPlotSource FromPoints(ReadOnlySpan<ImPlotPoint> points)
     {
-        return new ImPlotSource(FnPtrs.GetFromImPlotPointSpan, points.Length, System.Runtime.InteropServices.MemoryMarshal.Cast<ImPlotPoint, byte>(points));
+        return new ImPlotSource(FnPtrs.GetFromImPlotPointSpan, points.Length, MemoryMarshal.Cast<ImPlotPoint, byte>(points));
     }
 
     public static ImPlotSource FromPoints(ReadOnlySpan<float> xs, ReadOnlySpan<float> ys)
@@ -177,8 +177,8 @@ public readonly ref struct ImPlotSource
             {
                 // Sources are stored as byte spans so that one ImPlotSource layout can hold float,
                 // double, int or point data, and each getter reinterprets them back.
-                var xArray = System.Runtime.InteropServices.MemoryMarshal.CreateReadOnlySpan(ref Unsafe.AsRef<byte>(xPtr), xs.Length);
-                var yArray = System.Runtime.InteropServices.MemoryMarshal.CreateReadOnlySpan(ref Unsafe.AsRef<byte>(yPtr), ys.Length);
+                var xArray = MemoryMarshal.CreateReadOnlySpan(ref Unsafe.AsRef<byte>(xPtr), xs.Length);
+                var yArray = MemoryMarshal.CreateReadOnlySpan(ref Unsafe.AsRef<byte>(yPtr), ys.Length);
                 // With unequal lengths only the shorter count is plotted, so index never goes past
                 // either array. For example, 10 xs and 7 ys give 7 points.
                 return new ImPlotSource(FnPtrs.GetFromFloatFloatSpan, Math.Min(xs.Length, ys.Length), xArray, yArray);
@@ -193,8 +193,8 @@ public readonly ref struct ImPlotSource
             fixed (double* xPtr = xs)
             fixed (double* yPtr = ys)
             {
-                var xArray = System.Runtime.InteropServices.MemoryMarshal.CreateReadOnlySpan(ref Unsafe.AsRef<byte>(xPtr), xs.Length);
-                var yArray = System.Runtime.InteropServices.MemoryMarshal.CreateReadOnlySpan(ref Unsafe.AsRef<byte>(yPtr), ys.Length);
+                var xArray = MemoryMarshal.CreateReadOnlySpan(ref Unsafe.AsRef<byte>(xPtr), xs.Length);
+                var yArray = MemoryMarshal.CreateReadOnlySpan(ref Unsafe.AsRef<byte>(yPtr), ys.Length);
                 return new ImPlotSource(FnPtrs.GetFromDoubleDoubleSpan, Math.Min(xs.Length, ys.Length), xArray, yArray);
             }
         }
@@ -207,8 +207,8 @@ public readonly ref struct ImPlotSource
             fixed (double* xPtr = &xBase)
             fixed (double* yPtr = &yBase)
             {
-                var xArray = System.Runtime.InteropServices.MemoryMarshal.CreateReadOnlySpan(ref Unsafe.AsRef<byte>(xPtr), count);
-                var yArray = System.Runtime.InteropServices.MemoryMarshal.CreateReadOnlySpan(ref Unsafe.AsRef<byte>(yPtr), count);
+                var xArray = MemoryMarshal.CreateReadOnlySpan(ref Unsafe.AsRef<byte>(xPtr), count);
+                var yArray = MemoryMarshal.CreateReadOnlySpan(ref Unsafe.AsRef<byte>(yPtr), count);
                 // Struct sources carry startIndex in extra1, strideX in extra2 and strideY in
                 // extra3, matching GetFromStructImpl.
                 return new ImPlotSource(FnPtrs.GetFromStruct, count, xArray, yArray, extra1: startIndex, extra2: strideX, extra3: strideY);
@@ -222,7 +222,7 @@ public readonly ref struct ImPlotSource
         {
             fixed (float* ptr = ys)
             {
-                var array = System.Runtime.InteropServices.MemoryMarshal.CreateReadOnlySpan(ref Unsafe.AsRef<byte>(ptr), ys.Length);
+                var array = MemoryMarshal.CreateReadOnlySpan(ref Unsafe.AsRef<byte>(ptr), ys.Length);
                 return new ImPlotSource(FnPtrs.GetFromFloatYsSpan, ys.Length, array);
             }
         }
@@ -234,7 +234,7 @@ public readonly ref struct ImPlotSource
         {
             fixed (double* ptr = ys)
             {
-                var array = System.Runtime.InteropServices.MemoryMarshal.CreateReadOnlySpan(ref Unsafe.AsRef<byte>(ptr), ys.Length);
+                var array = MemoryMarshal.CreateReadOnlySpan(ref Unsafe.AsRef<byte>(ptr), ys.Length);
                 return new ImPlotSource(FnPtrs.GetFromDoubleYsSpan, ys.Length, array);
             }
         }
@@ -246,11 +246,7 @@ public readonly ref struct ImPlotSource
         {
             fixed (float* ptr = &yBase)
             {
-                // The base is cast to bytes so the stride can be added as a byte offset regardless
-                // of the element type.
-                var pointer = (byte*)ptr;
-
-                var yArray = System.Runtime.InteropServices.MemoryMarshal.CreateReadOnlySpan(ref Unsafe.AsRef<byte>(pointer), count);
+                var yArray = MemoryMarshal.CreateReadOnlySpan(ref Unsafe.AsRef<byte>(ptr), count);
                 // The second span is left empty because Ys-only struct getters read only the
                 // first.
                 return new ImPlotSource(FnPtrs.GetFromStructYsFloat, count, yArray, default, extra1: stride, extra2: startIndex);
@@ -264,9 +260,7 @@ public readonly ref struct ImPlotSource
         {
             fixed (double* ptr = &yBase)
             {
-                var pointer = (byte*)ptr;
-
-                var yArray = System.Runtime.InteropServices.MemoryMarshal.CreateReadOnlySpan(ref Unsafe.AsRef<byte>(pointer), count);
+                var yArray = MemoryMarshal.CreateReadOnlySpan(ref Unsafe.AsRef<byte>(ptr), count);
                 return new ImPlotSource(FnPtrs.GetFromStructYsDouble, count, yArray, default, extra1: stride, extra2: startIndex);
             }
         }
@@ -278,9 +272,7 @@ public readonly ref struct ImPlotSource
         {
             fixed (int* ptr = &yBase)
             {
-                var pointer = (byte*)ptr;
-
-                var yArray = System.Runtime.InteropServices.MemoryMarshal.CreateReadOnlySpan(ref Unsafe.AsRef<byte>(pointer), count);
+                var yArray = MemoryMarshal.CreateReadOnlySpan(ref Unsafe.AsRef<byte>(ptr), count);
                 return new ImPlotSource(FnPtrs.GetFromStructYsInt, count, yArray, default, extra1: stride, extra2: startIndex);
             }
         }
@@ -359,8 +351,7 @@ public readonly ref struct ImPlotSource
             ref var s = ref *(ImPlotSource*)user;
             // Elements are addressed as index * sizeof(ImPlotPoint) bytes from the start of the
             // byte view of the points span.
-            ref var x = ref Unsafe.As<byte, ImPlotPoint>(ref Unsafe.Add(ref MemoryMarshal.GetReference(s.m_source1), index * Unsafe.SizeOf<ImPlotPoint>()));
-            return x;
+            return Unsafe.As<byte, ImPlotPoint>(ref Unsafe.Add(ref MemoryMarshal.GetReference(s.m_source1), index * Unsafe.SizeOf<ImPlotPoint>()));
         }
 
         [AOT.MonoPInvokeCallback(typeof(GetImPlotPointDelegate))]
@@ -436,7 +427,7 @@ public readonly ref struct ImPlotSource
         private static unsafe ImPlotPoint GetFromStructYsIntImpl(int index, void* user)
         {
             ref var s = ref *(ImPlotSource*)user;
-            var y =  *(int*)((byte*)Unsafe.AsPointer(ref MemoryMarshal.GetReference(s.m_source1)) + s.m_extra1 * (index + s.m_extra2));
+            var y = *(int*)((byte*)Unsafe.AsPointer(ref MemoryMarshal.GetReference(s.m_source1)) + s.m_extra1 * (index + s.m_extra2));
             return new ImPlotPoint(index, y);
         }
     }

@@ -28,15 +28,13 @@ namespace Moon
             /// </summary>
             public ImPlotTime FromDouble(double t)
             {
-                ImPlotTime _0_result = new ImPlotTime();
-                _0_result.S = (time_t)(long)(((double)(t)));
+                ImPlotTime result = new ImPlotTime();
+                result.S = (time_t)(long)t;
                 // The integer part truncates toward zero, so a negative input yields a negative
                 // Us: -1.25 gives S=-1, Us=-250000. RollOver brings this back into range.
-                _0_result.Us = (int)((((double)(t))
-                    - ((double)(((double)((long)(((double)(t))))))))
-                    * ((double)(1e6)));
+                result.Us = (int)((t - (long)t) * 1e6);
 
-                return _0_result;
+                return result;
             }
 
             /// <summary>
@@ -62,7 +60,7 @@ namespace Moon
             /// Us is scaled by 1e-6, so S=3, Us=250000 gives 3.25.
             /// </summary>
             public readonly double ToDouble()
-            { return ((double)(S)) + ((double)(Us)) * ((double)(0.000001)); }
+            { return (double)S + Us * 0.000001; }
 
         }
 
@@ -171,10 +169,10 @@ namespace Moon
             /// </summary>
             public void Floor()
             {
-                Min.x = (float)((int)(Min.x));
-                Min.y = (float)((int)(Min.y));
-                Max.x = (float)((int)(Max.x));
-                Max.y = (float)((int)(Max.y));
+                Min.x = (int)Min.x;
+                Min.y = (int)Min.y;
+                Max.x = (int)Max.x;
+                Max.y = (int)Max.y;
             }
 
             public readonly float GetArea() { return (Max.x - Min.x) * (Max.y - Min.y); }
