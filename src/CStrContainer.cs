@@ -78,7 +78,7 @@ public sealed class CStrContainer : IDisposable
 		if (this.Capacity == 0U)
 			newDataPtr = (byte*)Marshal.AllocHGlobal((int)newCapacity);
 		else
-			newDataPtr = (byte*)Marshal.ReAllocHGlobal((IntPtr)this.Data, new IntPtr((long)newCapacity));
+			newDataPtr = (byte*)Marshal.ReAllocHGlobal((IntPtr)this.Data, new IntPtr(newCapacity));
 		this.Data = newDataPtr;
 		this.Capacity = newCapacity;
 	}
@@ -129,12 +129,11 @@ public sealed class CStrContainer : IDisposable
 	{
 		if (this.Data == null)
 			this.Grow(32U);
-		uint capacity = this.Capacity;
-		uint num = this.Length + 1U;
-		if (num > capacity)
-			this.Grow(num);
-		this.Length = num;
-		*(this.Data + num - 1) = (byte)0;
+		uint newLength = this.Length + 1U;
+		if (newLength > this.Capacity)
+			this.Grow(newLength);
+		this.Length = newLength;
+		*(this.Data + newLength - 1) = 0;
 		return this.Data;
 	}
 	public override unsafe string ToString() => this.Data == null ? string.Empty : CStrContainer.Encoding.GetString(this.Data, (int)this.Length);
@@ -143,8 +142,8 @@ public sealed class CStrContainer : IDisposable
 	/// </summary>
 	public void AppendByte(byte value)
 	{
-		uint length;
-		this.Length = (length = this.Length) + 1U;
+		uint length = this.Length;
+		this.Length = length + 1U;
 		this.EnsureCapacity(length + 1U);
 		this.Destination[(int)length] = value;
 	}
@@ -178,7 +177,7 @@ public sealed class CStrContainer : IDisposable
 		else
 			destination.Slice((int)this.Length, padding).Fill((byte)' ');
 		this.Length += (uint)padding;
-		destination[(int)this.Length] = (byte)0;
+		destination[(int)this.Length] = 0;
 	}
 	/// <summary>
 	/// Each char is truncated to its low byte, so only ASCII input comes out as valid UTF-8.
@@ -192,14 +191,14 @@ public sealed class CStrContainer : IDisposable
 		{
 			for (int index = 0; index < value.Length; ++index)
 				*(this.Data + this.Length + index) = (byte)chPtr[index];
-			*(this.Data + this.Length + value.Length) = (byte)0;
+			*(this.Data + this.Length + value.Length) = 0;
 			this.Length += (uint)value.Length;
 		}
 	}
 	/// <summary>
 	/// Turns a StandardFormat into a .NET format string, with precision as two digits. For example,
-	/// F with precision 2 becomes "F02". The value 48 is '0'. A default format gives an empty span,
-	/// so the type's own default format is used.
+	/// F with precision 2 becomes "F02". A default format gives an empty span, so the type's own
+	/// default format is used.
 	/// </summary>
 	private Span<char> PrepareFormatBuffer(StandardFormat format, Span<char> formatBuffer)
 	{
@@ -208,19 +207,19 @@ public sealed class CStrContainer : IDisposable
 		formatBuffer[0] = format.Symbol;
 		if (!format.HasPrecision)
 			return formatBuffer.Slice(0, 1);
-		formatBuffer[1] = (char)(format.Precision / 10 + 48);
-		formatBuffer[2] = (char)(format.Precision % 10 + 48);
+		formatBuffer[1] = (char)(format.Precision / 10 + '0');
+		formatBuffer[2] = (char)(format.Precision % 10 + '0');
 		return formatBuffer.Slice(0, 3);
 	}
 	public unsafe void AppendStr(ReadOnlySpan<char> value)
 	{
 		// The exact UTF-8 byte count is measured first, so a single capacity check covers the
 		// encoded text and the terminator.
-		int num = CStrContainer.Encoding.GetByteCount(value);
-		this.EnsureCapacity(this.Length + (uint)num + 1);
+		int byteCount = CStrContainer.Encoding.GetByteCount(value);
+		this.EnsureCapacity(this.Length + (uint)byteCount + 1);
 		CStrContainer.Encoding.GetBytes(value, this.Destination.Slice((int)this.Length));
-		*(this.Data + this.Length + num) = (byte)0;
-		this.Length += (uint)num;
+		*(this.Data + this.Length + byteCount) = 0;
+		this.Length += (uint)byteCount;
 	}
 	public void AppendStr(StringBuilder value)
 	{
@@ -232,16 +231,16 @@ public sealed class CStrContainer : IDisposable
 		int index = 0;
 		while (length > 0)
 		{
-			int num1 = Math.Min(output.Length, length);
-			for (int index1 = 0; index1 < num1; ++index1)
-				output[index1] = value[index++];
-			bool flush = num1 == length;
-			int num2 = this.m_encoder.GetByteCount(output.Slice(0, num1), flush);
-			this.EnsureCapacity(this.Length + (uint)num2 + 1);
-			num2 = this.m_encoder.GetBytes(output.Slice(0, num1), this.Destination.Slice((int)this.Length), flush);
-			this.Destination[(int)this.Length + num2] = (byte)0;
-			this.Length += (uint)num2;
-			length -= num1;
+			int chunkLength = Math.Min(output.Length, length);
+			for (int i = 0; i < chunkLength; ++i)
+				output[i] = value[index++];
+			bool flush = chunkLength == length;
+			int byteCount = this.m_encoder.GetByteCount(output.Slice(0, chunkLength), flush);
+			this.EnsureCapacity(this.Length + (uint)byteCount + 1);
+			byteCount = this.m_encoder.GetBytes(output.Slice(0, chunkLength), this.Destination.Slice((int)this.Length), flush);
+			this.Destination[(int)this.Length + byteCount] = 0;
+			this.Length += (uint)byteCount;
+			length -= chunkLength;
 		}
 	}
 	public unsafe void AppendU8StrLiteral(ReadOnlySpan<byte> value)
@@ -249,7 +248,7 @@ public sealed class CStrContainer : IDisposable
 		uint length = (uint)value.Length;
 		this.EnsureCapacity(this.Length + length + 1);
 		value.CopyTo(this.Destination.Slice((int)this.Length));
-		*(this.Data + this.Length + length) = (byte)0;
+		*(this.Data + this.Length + length) = 0;
 		this.Length += length;
 	}
 	public void AppendTimeSpan(TimeSpan value, StandardFormat format)
