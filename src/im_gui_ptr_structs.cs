@@ -35,7 +35,7 @@ namespace Moon.DearImgui
 
         public static explicit operator nint(ImDrawCallback value)
         {
-            return (nint)value.V;
+            return value.V;
         }
     }
 
@@ -59,7 +59,7 @@ namespace Moon.DearImgui
 
         public static explicit operator ushort(ImDrawIdx value)
         {
-            return (ushort)value.V;
+            return value.V;
         }
     }
 
@@ -108,7 +108,7 @@ namespace Moon.DearImgui
 
         public static explicit operator nint(ImGuiContextHookCallback value)
         {
-            return (nint)value.V;
+            return value.V;
         }
     }
 
@@ -132,7 +132,7 @@ namespace Moon.DearImgui
 
         public static explicit operator nint(ImGuiErrorCallback value)
         {
-            return (nint)value.V;
+            return value.V;
         }
     }
 
@@ -156,7 +156,7 @@ namespace Moon.DearImgui
 
         public static explicit operator uint(ImGuiID value)
         {
-            return (uint)value.V;
+            return value.V;
         }
     }
 
@@ -181,7 +181,7 @@ namespace Moon.DearImgui
 
         public static explicit operator nint(ImGuiInputTextCallback value)
         {
-            return (nint)value.V;
+            return value.V;
         }
     }
 
@@ -206,7 +206,7 @@ namespace Moon.DearImgui
 
         public static explicit operator int(ImGuiKeyChord value)
         {
-            return (int)value.V;
+            return value.V;
         }
     }
 
@@ -231,7 +231,7 @@ namespace Moon.DearImgui
 
         public static explicit operator ImS16(ImGuiKeyRoutingIndex value)
         {
-            return (ImS16)value.V;
+            return value.V;
         }
     }
 
@@ -256,7 +256,7 @@ namespace Moon.DearImgui
 
         public static explicit operator nint(ImGuiMemAllocFunc value)
         {
-            return (nint)value.V;
+            return value.V;
         }
     }
 
@@ -277,7 +277,7 @@ namespace Moon.DearImgui
 
         public static explicit operator nint(ImGuiMemFreeFunc value)
         {
-            return (nint)value.V;
+            return value.V;
         }
     }
 
@@ -301,7 +301,7 @@ namespace Moon.DearImgui
 
         public static explicit operator long(ImGuiSelectionUserData value)
         {
-            return (long)value.V;
+            return value.V;
         }
     }
 
@@ -325,7 +325,7 @@ namespace Moon.DearImgui
 
         public static explicit operator nint(ImGuiSizeCallback value)
         {
-            return (nint)value.V;
+            return value.V;
         }
     }
 
@@ -349,7 +349,7 @@ namespace Moon.DearImgui
 
         public static explicit operator ImS16(ImGuiTableColumnIdx value)
         {
-            return (ImS16)value.V;
+            return value.V;
         }
     }
 
@@ -373,7 +373,7 @@ namespace Moon.DearImgui
 
         public static explicit operator ImU16(ImGuiTableDrawChannelIdx value)
         {
-            return (ImU16)value.V;
+            return value.V;
         }
     }
 
@@ -397,7 +397,7 @@ namespace Moon.DearImgui
 
         public static explicit operator nint(ImNodesMiniMapNodeHoveringCallback value)
         {
-            return (nint)value.V;
+            return value.V;
         }
     }
 
@@ -447,7 +447,7 @@ namespace Moon.DearImgui
 
         public static explicit operator nint(ImPlotFormatter value)
         {
-            return (nint)value.V;
+            return value.V;
         }
     }
 
@@ -468,7 +468,7 @@ namespace Moon.DearImgui
 
         public static explicit operator nint(ImPlotGetter value)
         {
-            return (nint)value.V;
+            return value.V;
         }
     }
 
@@ -489,7 +489,7 @@ namespace Moon.DearImgui
 
         public static explicit operator nint(ImPlotLocator value)
         {
-            return (nint)value.V;
+            return value.V;
         }
     }
 
@@ -510,7 +510,7 @@ namespace Moon.DearImgui
 
         public static explicit operator nint(ImPlotTransform value)
         {
-            return (nint)value.V;
+            return value.V;
         }
     }
 
@@ -534,7 +534,7 @@ namespace Moon.DearImgui
 
         public static explicit operator int(ImPoolIdx value)
         {
-            return (int)value.V;
+            return value.V;
         }
     }
 
@@ -559,7 +559,7 @@ namespace Moon.DearImgui
 
         public static explicit operator short(ImS16 value)
         {
-            return (short)value.V;
+            return value.V;
         }
     }
 }
