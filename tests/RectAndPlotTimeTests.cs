@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Moon.DearImgui.Tests
 {
-    public unsafe class ImlibTests
+    public unsafe class RectAndPlotTimeTests
     {
         [Fact]
         public void ClipWithKeepsTheOverlapAndFromDoubleSplitsSeconds()
