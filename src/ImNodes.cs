@@ -49,7 +49,7 @@ namespace Moon.DearImgui
 		/// </summary>
 		public static unsafe ImNodesEditorContext* EditorContextCreate() { return null; }
 
-		public static unsafe void EditorContextFree(ImNodesEditorContext* __0) { }
+		public static unsafe void EditorContextFree(ImNodesEditorContext* editor) { }
 
 		public static unsafe ImNodesEditorContext* EditorContextGet() { return null; }
 
@@ -59,7 +59,7 @@ namespace Moon.DearImgui
 
 		public static void EditorContextResetPanning(Vector2 pos) { }
 
-		public static unsafe void EditorContextSet(ImNodesEditorContext* __0) { }
+		public static unsafe void EditorContextSet(ImNodesEditorContext* editor) { }
 
 		public static void EndInputAttribute() { }
 
